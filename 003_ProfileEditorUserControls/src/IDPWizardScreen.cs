@@ -1,0 +1,24 @@
+using PowerLogic.Globalization;
+using ProfileEditor.Data.DeviceProfiles;
+
+namespace ProfileEditor.UserControls
+{
+	/// <summary>
+	/// A wizard step: LoadUI fills it from CurrentProfile, Save writes back, and GetLastError
+	/// explains a false result.
+	/// </summary>
+	internal interface IDPWizardScreen
+	{
+		DeviceProfileRow CurrentProfile { get; set; }
+
+		PLResourceManager RM { get; set; }
+
+		string GetLastError();
+
+		void LoadResources();
+
+		bool LoadUI();
+
+		bool Save();
+	}
+}
