@@ -195,10 +195,10 @@ namespace ProfileEditor.Business.Legacy
                 {
                     // Each file gets its own DataSet, so tables from one file never carry into the
                     // next.
-                    using (DataSet oldProj = new DataSet())
+                    using (DataSet oldProj = new Projects())
                     {
                         // The result of the read is ignored. If the read fails before anything
-                        // loads, the dataset has no Version table, so the upgrade below returns
+                        // loads, the dataset has no Version row, so the upgrade below returns
                         // false and the file is recorded as failed.
                         ReadProject(fileProj, oldProj, pFEM, cipher);
                         if (!UpgradeProject(oldProj, fileProj, pFEM, pDirectoryTo, cipher))
@@ -886,7 +886,7 @@ namespace ProfileEditor.Business.Legacy
                         tdRow = newdsProject.TagDisplayName.AddTagDisplayNameRow(newprojRow, ctrlTagRow.TagID, ctrlTagRow.Type,
                             String.Empty);
                     }
-                    if (!String.IsNullOrEmpty(ctrlTagRow.CustomizedTagDisplayName))
+                    if (!ctrlTagRow.IsCustomizedTagDisplayNameNull() && !String.IsNullOrEmpty(ctrlTagRow.CustomizedTagDisplayName))
                     {
                         tdRow.DisplayName = ctrlTagRow.CustomizedTagDisplayName;
                     }
@@ -920,7 +920,7 @@ namespace ProfileEditor.Business.Legacy
                         tdRow = newdsProject.TagDisplayName.AddTagDisplayNameRow(newprojRow, obaTagRow.TagID, obaTagRow.Type,
                             String.Empty);
                     }
-                    if (!String.IsNullOrEmpty(obaTagRow.CustomizedTagDisplayName))
+                    if (!obaTagRow.IsCustomizedTagDisplayNameNull() && !String.IsNullOrEmpty(obaTagRow.CustomizedTagDisplayName))
                     {
                         tdRow.DisplayName = obaTagRow.CustomizedTagDisplayName;
                     }
@@ -958,7 +958,7 @@ namespace ProfileEditor.Business.Legacy
                         tdRow = newdsProject.TagDisplayName.AddTagDisplayNameRow(newprojRow, rtTagRow.TagID, rtTagRow.Type,
                             String.Empty);
                     }
-                    if (!String.IsNullOrEmpty(rtTagRow.CustomizedTagDisplayName))
+                    if (!rtTagRow.IsCustomizedTagDisplayNameNull() && !String.IsNullOrEmpty(rtTagRow.CustomizedTagDisplayName))
                     {
                         tdRow.DisplayName = rtTagRow.CustomizedTagDisplayName;
                     }
@@ -996,7 +996,7 @@ namespace ProfileEditor.Business.Legacy
                         tdRow = newdsProject.TagDisplayName.AddTagDisplayNameRow(newprojRow, propTagRow.TagID, propTagRow.Type,
                             String.Empty);
                     }
-                    if (!String.IsNullOrEmpty(propTagRow.CustomizedTagDisplayName))
+                    if (!propTagRow.IsCustomizedTagDisplayNameNull() && !String.IsNullOrEmpty(propTagRow.CustomizedTagDisplayName))
                     {
                         tdRow.DisplayName = propTagRow.CustomizedTagDisplayName;
                     }

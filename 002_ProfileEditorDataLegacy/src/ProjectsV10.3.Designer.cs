@@ -19,6 +19,55 @@ namespace ProfileEditor.Data.Legacy
 		///</summary>
 		public partial class DeviceProfileRow : DataRow
 		{
+			private ProjectsV10.DeviceProfileDataTable tableDeviceProfile;
+
+			[DebuggerNonUserCode]
+			internal DeviceProfileRow(DataRowBuilder rb)
+				: base(rb)
+			{
+				tableDeviceProfile = (ProjectsV10.DeviceProfileDataTable)Table;
+			}
+
+			[DebuggerNonUserCode]
+			public string DeviceProfileDescription
+			{
+				get
+				{
+					try
+					{
+						return (string)base[tableDeviceProfile.DeviceProfileDescriptionColumn];
+					}
+					catch (InvalidCastException innerException)
+					{
+						throw new StrongTypingException("The value for column \'DeviceProfileDescription\' in table \'DeviceProfile\' is DBNull.", innerException);
+					}
+				}
+				set
+				{
+					base[tableDeviceProfile.DeviceProfileDescriptionColumn] = value;
+				}
+			}
+
+			[DebuggerNonUserCode]
+			public string DeviceTypeDisplayName
+			{
+				get
+				{
+					try
+					{
+						return (string)base[tableDeviceProfile.DeviceTypeDisplayNameColumn];
+					}
+					catch (InvalidCastException innerException)
+					{
+						throw new StrongTypingException("The value for column \'DeviceTypeDisplayName\' in table \'DeviceProfile\' is DBNull.", innerException);
+					}
+				}
+				set
+				{
+					base[tableDeviceProfile.DeviceTypeDisplayNameColumn] = value;
+				}
+			}
+
 			[DebuggerNonUserCode]
 			public string DeviceProfileDisplayName
 			{

@@ -7,6 +7,73 @@ namespace ProfileEditor.Data.Legacy {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class CustomTagRow : global::System.Data.DataRow {
+            private CustomTagDataTable tableCustomTag;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CustomTagRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCustomTag = ((CustomTagDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TagDisplayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCustomTag.TagDisplayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TagDisplayName\' in table \'CustomTag\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCustomTag.TagDisplayNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CitectFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableCustomTag.CitectFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CitectFormat\' in table \'CustomTag\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCustomTag.CitectFormatColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DataType {
+                get {
+                    try {
+                        return ((string)(this[this.tableCustomTag.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'CustomTag\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCustomTag.DataTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TagDescription {
+                get {
+                    try {
+                        return ((string)(this[this.tableCustomTag.TagDescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TagDescription\' in table \'CustomTag\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCustomTag.TagDescriptionColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short EngUnits {
@@ -775,6 +842,621 @@ namespace ProfileEditor.Data.Legacy {
         }
         
         /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProjectRow : global::System.Data.DataRow {
+
+            private ProjectDataTable tableProject;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProjectRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProject = ((ProjectDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProject.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'Project\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProject.ProjectNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectDisplayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProject.ProjectDisplayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectDisplayName\' in table \'Project\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProject.ProjectDisplayNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectDescription {
+                get {
+                    try {
+                        return ((string)(this[this.tableProject.ProjectDescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectDescription\' in table \'Project\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProject.ProjectDescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Locked {
+                get {
+                    try {
+                        return ((bool)(this[this.tableProject.LockedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Locked\' in table \'Project\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProject.LockedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UnitTemplateName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProject.UnitTemplateNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitTemplateName\' in table \'Project\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProject.UnitTemplateNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Project_Id {
+                get {
+                    return ((int)(this[this.tableProject.Project_IdColumn]));
+                }
+                set {
+                    this[this.tableProject.Project_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableProject.ProjectNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableProject.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectDisplayNameNull() {
+                return this.IsNull(this.tableProject.ProjectDisplayNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectDisplayNameNull() {
+                this[this.tableProject.ProjectDisplayNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectDescriptionNull() {
+                return this.IsNull(this.tableProject.ProjectDescriptionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectDescriptionNull() {
+                this[this.tableProject.ProjectDescriptionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedNull() {
+                return this.IsNull(this.tableProject.LockedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedNull() {
+                this[this.tableProject.LockedColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitTemplateNameNull() {
+                return this.IsNull(this.tableProject.UnitTemplateNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitTemplateNameNull() {
+                this[this.tableProject.UnitTemplateNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DeviceProfilesRow[] GetDeviceProfilesRows() {
+                if ((this.Table.ChildRelations["Project_DeviceProfiles"] == null)) {
+                    return new DeviceProfilesRow[0];
+                }
+                else {
+                    return ((DeviceProfilesRow[])(base.GetChildRows(this.Table.ChildRelations["Project_DeviceProfiles"])));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VersionRow[] GetVersionRows() {
+                if ((this.Table.ChildRelations["Project_Version"] == null)) {
+                    return new VersionRow[0];
+                }
+                else {
+                    return ((VersionRow[])(base.GetChildRows(this.Table.ChildRelations["Project_Version"])));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CustomTagsRow[] GetCustomTagsRows() {
+                if ((this.Table.ChildRelations["FK_Project_CustomTags"] == null)) {
+                    return new CustomTagsRow[0];
+                }
+                else {
+                    return ((CustomTagsRow[])(base.GetChildRows(this.Table.ChildRelations["FK_Project_CustomTags"])));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CustomUnitsRow[] GetCustomUnitsRows() {
+                if ((this.Table.ChildRelations["FK_Project_CustomUnits"] == null)) {
+                    return new CustomUnitsRow[0];
+                }
+                else {
+                    return ((CustomUnitsRow[])(base.GetChildRows(this.Table.ChildRelations["FK_Project_CustomUnits"])));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UnitTemplateRow[] GetUnitTemplateRows() {
+                if ((this.Table.ChildRelations["FK_Project_UnitTempate"] == null)) {
+                    return new UnitTemplateRow[0];
+                }
+                else {
+                    return ((UnitTemplateRow[])(base.GetChildRows(this.Table.ChildRelations["FK_Project_UnitTempate"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class DeviceProfilesRow : global::System.Data.DataRow {
+
+            private DeviceProfilesDataTable tableDeviceProfiles;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DeviceProfilesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDeviceProfiles = ((DeviceProfilesDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeviceProfiles_Id {
+                get {
+                    return ((int)(this[this.tableDeviceProfiles.DeviceProfiles_IdColumn]));
+                }
+                set {
+                    this[this.tableDeviceProfiles.DeviceProfiles_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Project_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeviceProfiles.Project_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Project_Id\' in table \'DeviceProfiles\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeviceProfiles.Project_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectRow ProjectRow {
+                get {
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_DeviceProfiles"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["Project_DeviceProfiles"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProject_IdNull() {
+                return this.IsNull(this.tableDeviceProfiles.Project_IdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProject_IdNull() {
+                this[this.tableDeviceProfiles.Project_IdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DeviceProfileRow[] GetDeviceProfileRows() {
+                if ((this.Table.ChildRelations["DeviceProfiles_DeviceProfile"] == null)) {
+                    return new DeviceProfileRow[0];
+                }
+                else {
+                    return ((DeviceProfileRow[])(base.GetChildRows(this.Table.ChildRelations["DeviceProfiles_DeviceProfile"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FunctionalBlocksRow : global::System.Data.DataRow {
+
+            private FunctionalBlocksDataTable tableFunctionalBlocks;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FunctionalBlocksRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFunctionalBlocks = ((FunctionalBlocksDataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FunctionalBlockRow : global::System.Data.DataRow {
+
+            private FunctionalBlockDataTable tableFunctionalBlock;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FunctionalBlockRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFunctionalBlock = ((FunctionalBlockDataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FunctionalBlockTagsRow : global::System.Data.DataRow {
+
+            private FunctionalBlockTagsDataTable tableFunctionalBlockTags;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FunctionalBlockTagsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFunctionalBlockTags = ((FunctionalBlockTagsDataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FunctionalBlockTagRow : global::System.Data.DataRow {
+
+            private FunctionalBlockTagDataTable tableFunctionalBlockTag;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FunctionalBlockTagRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFunctionalBlockTag = ((FunctionalBlockTagDataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RegisterRow : global::System.Data.DataRow {
+
+            private RegisterDataTable tableRegister;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RegisterRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRegister = ((RegisterDataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProfileVersionRow : global::System.Data.DataRow {
+
+            private ProfileVersionDataTable tableProfileVersion;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProfileVersionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProfileVersion = ((ProfileVersionDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductVersion {
+                get {
+                    try {
+                        return ((string)(this[this.tableProfileVersion.ProductVersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductVersion\' in table \'ProfileVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProfileVersion.ProductVersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileVersion {
+                get {
+                    try {
+                        return ((string)(this[this.tableProfileVersion.FileVersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileVersion\' in table \'ProfileVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProfileVersion.FileVersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeviceProfile_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableProfileVersion.DeviceProfile_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeviceProfile_Id\' in table \'ProfileVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProfileVersion.DeviceProfile_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DeviceProfileRow DeviceProfileRow {
+                get {
+                    return ((DeviceProfileRow)(this.GetParentRow(this.Table.ParentRelations["DeviceProfile_ProfileVersion"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["DeviceProfile_ProfileVersion"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductVersionNull() {
+                return this.IsNull(this.tableProfileVersion.ProductVersionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductVersionNull() {
+                this[this.tableProfileVersion.ProductVersionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileVersionNull() {
+                return this.IsNull(this.tableProfileVersion.FileVersionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileVersionNull() {
+                this[this.tableProfileVersion.FileVersionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeviceProfile_IdNull() {
+                return this.IsNull(this.tableProfileVersion.DeviceProfile_IdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeviceProfile_IdNull() {
+                this[this.tableProfileVersion.DeviceProfile_IdColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class VersionRow : global::System.Data.DataRow {
+
+            private VersionDataTable tableVersion;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal VersionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableVersion = ((VersionDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductVersion {
+                get {
+                    try {
+                        return ((string)(this[this.tableVersion.ProductVersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductVersion\' in table \'Version\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVersion.ProductVersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileVersion {
+                get {
+                    try {
+                        return ((string)(this[this.tableVersion.FileVersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileVersion\' in table \'Version\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVersion.FileVersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Project_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableVersion.Project_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Project_Id\' in table \'Version\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVersion.Project_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectRow ProjectRow {
+                get {
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_Version"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["Project_Version"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductVersionNull() {
+                return this.IsNull(this.tableVersion.ProductVersionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductVersionNull() {
+                this[this.tableVersion.ProductVersionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileVersionNull() {
+                return this.IsNull(this.tableVersion.FileVersionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileVersionNull() {
+                this[this.tableVersion.FileVersionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProject_IdNull() {
+                return this.IsNull(this.tableVersion.Project_IdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProject_IdNull() {
+                this[this.tableVersion.Project_IdColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CustomTagsRow : global::System.Data.DataRow {
+
+            private CustomTagsDataTable tableCustomTags;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CustomTagsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCustomTags = ((CustomTagsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CustomTags_Id {
+                get {
+                    return ((int)(this[this.tableCustomTags.CustomTags_IdColumn]));
+                }
+                set {
+                    this[this.tableCustomTags.CustomTags_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Project_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableCustomTags.Project_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Project_Id\' in table \'CustomTags\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCustomTags.Project_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectRow ProjectRow {
+                get {
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["FK_Project_CustomTags"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_Project_CustomTags"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProject_IdNull() {
+                return this.IsNull(this.tableCustomTags.Project_IdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProject_IdNull() {
+                this[this.tableCustomTags.Project_IdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CustomTagRow[] GetCustomTagRows() {
+                if ((this.Table.ChildRelations["FK_CustomTags_CustomTag"] == null)) {
+                    return new CustomTagRow[0];
+                }
+                else {
+                    return ((CustomTagRow[])(base.GetChildRows(this.Table.ChildRelations["FK_CustomTags_CustomTag"])));
+                }
+            }
+        }
+
+        /// <summary>
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -1005,6 +1687,20 @@ namespace ProfileEditor.Data.Legacy {
             public ControlTagsRowChangeEvent(ControlTagsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ControlTagsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -971,9 +971,7 @@ namespace ProfileEditor.Data.Legacy {
             public string Command {
                 get {
                     try {
-                        // A DBNull Command throws StrongTypingException. This row has no
-                        // IsCommandNull helper, so callers cannot check for the null first through
-                        // this class.
+                        // A DBNull Command throws StrongTypingException. Call IsCommandNull first.
                         return ((string)(this[this.tableResetTag.CommandColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -989,8 +987,7 @@ namespace ProfileEditor.Data.Legacy {
             public string TagID {
                 get {
                     try {
-                        // A DBNull TagID throws StrongTypingException. No null-check helper is
-                        // declared on this row.
+                        // A DBNull TagID throws StrongTypingException. Call IsTagIDNull first.
                         return ((string)(this[this.tableResetTag.TagIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -1000,6 +997,121 @@ namespace ProfileEditor.Data.Legacy {
                 set {
                     this[this.tableResetTag.TagIDColumn] = value;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Type {
+                get {
+                    try {
+                        return ((string)(this[this.tableResetTag.TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'ResetTag\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableResetTag.TypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ResetTags_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableResetTag.ResetTags_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ResetTags_Id\' in table \'ResetTag\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableResetTag.ResetTags_IdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Overridden_Data_Type {
+                get {
+                    if (this.IsOverridden_Data_TypeNull()) {
+                        return string.Empty;
+                    }
+                    else {
+                        return ((string)(this[this.tableResetTag.Overridden_Data_TypeColumn]));
+                    }
+                }
+                set {
+                    this[this.tableResetTag.Overridden_Data_TypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ResetTagsRow ResetTagsRow {
+                get {
+                    return ((ResetTagsRow)(this.GetParentRow(this.Table.ParentRelations["ResetTags_ResetTag"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["ResetTags_ResetTag"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustomizedTagDisplayNameNull() {
+                return this.IsNull(this.tableResetTag.CustomizedTagDisplayNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustomizedTagDisplayNameNull() {
+                this[this.tableResetTag.CustomizedTagDisplayNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCommandNull() {
+                return this.IsNull(this.tableResetTag.CommandColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCommandNull() {
+                this[this.tableResetTag.CommandColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTagIDNull() {
+                return this.IsNull(this.tableResetTag.TagIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTagIDNull() {
+                this[this.tableResetTag.TagIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeNull() {
+                return this.IsNull(this.tableResetTag.TypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeNull() {
+                this[this.tableResetTag.TypeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResetTags_IdNull() {
+                return this.IsNull(this.tableResetTag.ResetTags_IdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResetTags_IdNull() {
+                this[this.tableResetTag.ResetTags_IdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOverridden_Data_TypeNull() {
+                return this.IsNull(this.tableResetTag.Overridden_Data_TypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOverridden_Data_TypeNull() {
+                this[this.tableResetTag.Overridden_Data_TypeColumn] = global::System.Convert.DBNull;
             }
         }
     }

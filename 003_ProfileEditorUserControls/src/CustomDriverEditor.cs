@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using ProfileEditor.Business;
-using ProfileEditor.Data.DeviceProfiles;
-using ProfileEditor.Data.Protocols;
+using static ProfileEditor.Data.DeviceProfiles;
+using static ProfileEditor.Data.Protocols;
 
 namespace ProfileEditor.UserControls
 {

@@ -1,5 +1,5 @@
 using ProfileEditor.Business;
-using ProfileEditor.Data.Protocols;
+using static ProfileEditor.Data.Protocols;
 
 namespace ProfileEditor.UserControls
 {

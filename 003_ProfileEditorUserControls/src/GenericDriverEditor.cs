@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using ProfileEditor.Business;
-using ProfileEditor.Data.DeviceProfiles;
+using static ProfileEditor.Data.DeviceProfiles;
 
 namespace ProfileEditor.UserControls
 {

@@ -1,5 +1,5 @@
 using PowerLogic.Globalization;
-using ProfileEditor.Data.DeviceProfiles;
+using DeviceProfileRow = ProfileEditor.Data.DeviceProfiles.DeviceProfileRow;
 
 namespace ProfileEditor.UserControls
 {

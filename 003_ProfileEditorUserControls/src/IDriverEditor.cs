@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using ProfileEditor.Data.DeviceProfiles;
+using static ProfileEditor.Data.DeviceProfiles;
 using ProfileEditor.Business;
 
 namespace ProfileEditor.UserControls

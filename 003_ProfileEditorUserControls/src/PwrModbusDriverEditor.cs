@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 using ProfileEditor.Business;
-using ProfileEditor.Data.DeviceProfiles;
-using ProfileEditor.Data.Drivers;
-using ProfileEditor.Data.Protocols;
+using static ProfileEditor.Data.DeviceProfiles;
+using DriverRow = ProfileEditor.Data.Drivers.DriverRow;
+using static ProfileEditor.Data.Protocols;
 
 namespace ProfileEditor.UserControls
 {

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 using PowerLogic.UserControls;
 using ProfileEditor.Business;
-using ProfileEditor.Data.Tags;
-using ProfileEditor.Data.Units;
+using static ProfileEditor.Data.Tags;
+using static ProfileEditor.Data.Units;
 
 namespace ProfileEditor.UserControls
 {

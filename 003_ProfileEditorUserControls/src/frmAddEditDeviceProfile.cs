@@ -12,10 +12,7 @@ using System.Drawing;
 using System.Collections.Specialized;
 using PowerLogic.UserControls;
 using PowerLogic.Globalization;
-using ProfileEditor.Business.PQView;
-using ProfileEditor.Business.PQView.PQViewClasses;
 using System.IO;
-using ProfileEditor.Data.BasicSetupNumericTags;
 using DeviceProfileRow = ProfileEditor.Data.DeviceProfiles.DeviceProfileRow;
 
 namespace ProfileEditor.UserControls

@@ -5,8 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ProfileEditor.Business;
-using ProfileEditor.Data.DeviceProfiles;
-using ProfileEditor.Data.DeviceTypes;
+using static ProfileEditor.Data.DeviceProfiles;
+using DriverRow = ProfileEditor.Data.DeviceTypes.DriverRow;
 using PowerLogic.UserControls;
 
 namespace ProfileEditor.UserControls

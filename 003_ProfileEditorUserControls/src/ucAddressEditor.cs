@@ -9,11 +9,11 @@ using PowerLogic;
 using PowerLogic.Globalization;
 using PowerLogic.UserControls;
 using ProfileEditor.Business;
-using ProfileEditor.Data.AddressSelections;
-using ProfileEditor.Data.Drivers;
-using ProfileEditor.Data.LogicCodes;
-using ProfileEditor.Data.Tags;
-using ProfileEditor.Data.Units;
+using static ProfileEditor.Data.AddressSelections;
+using static ProfileEditor.Data.Drivers;
+using static ProfileEditor.Data.LogicCodes;
+using static ProfileEditor.Data.Tags;
+using static ProfileEditor.Data.Units;
 
 namespace ProfileEditor.UserControls
 {

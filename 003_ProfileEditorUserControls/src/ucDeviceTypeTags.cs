@@ -2073,7 +2073,7 @@ namespace ProfileEditor.UserControls
 			}
 			using (frmAddEditDeviceType frm = new frmAddEditDeviceType())
 			{
-				frm.DeviceTypeEditing = this._CurrentDriverRow.DeviceTypeRow;
+				frm.DeviceTypeEditing = this._CurrentDriverRow?.DeviceTypeRow;
 				if (frm.ShowDialog(this) == DialogResult.OK)
 				{
 					if (frm.DeviceTypeEditing != null)

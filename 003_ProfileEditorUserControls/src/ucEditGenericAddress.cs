@@ -11,8 +11,8 @@ using PowerLogic.UserControls;
 
 using ProfileEditor.Business;
 
-using ProfileEditor.Data.Units;
-using ProfileEditor.Data.Tags;
+using static ProfileEditor.Data.Units;
+using static ProfileEditor.Data.Tags;
 
 namespace ProfileEditor.UserControls
 {

@@ -13,7 +13,7 @@ using ProfileEditor.Data;
 
 namespace ProfileEditor.UserControls
 {
-  public class ucImportFileChooser : ucImportControlBase
+  public partial class ucImportFileChooser : ucImportControlBase
   {
     private ImportExportFileType _fileType;
     PLSortedBindingList<clsDisplayInfo> _lstErrors = new PLSortedBindingList<clsDisplayInfo>();

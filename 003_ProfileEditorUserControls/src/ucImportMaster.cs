@@ -6,10 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using ProfileEditor.Business;
 using ProfileEditor.Business.ImportExport;
-using ProfileEditor.Data.DeviceProfiles;
-using ProfileEditor.Data.DeviceTypes;
-using ProfileEditor.Data.Tags;
-using ProfileEditor.Data.Units;
+using static ProfileEditor.Data.DeviceProfiles;
+using DeviceTypeRow = ProfileEditor.Data.DeviceTypes.DeviceTypeRow;
+using static ProfileEditor.Data.Tags;
+using static ProfileEditor.Data.Units;
 using PowerLogic.Globalization;
 using PowerLogic.UserControls;
 

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 using ProfileEditor.Business;
 using ProfileEditor.Data;
-using ProfileEditor.Data.Drivers;
+using static ProfileEditor.Data.Drivers;
 
 using PowerLogic;
 using PowerLogic.Globalization;

@@ -8,11 +8,11 @@ using System.Windows.Forms;
 using PowerLogic.Globalization;
 using PowerLogic.UserControls;
 using ProfileEditor.Business;
-using ProfileEditor.Data.AddressSelections;
-using ProfileEditor.Data.LogicCodes;
-using ProfileEditor.Data.Drivers;
-using ProfileEditor.Data.Tags;
-using ProfileEditor.Data.Units;
+using static ProfileEditor.Data.AddressSelections;
+using static ProfileEditor.Data.LogicCodes;
+using static ProfileEditor.Data.Drivers;
+using static ProfileEditor.Data.Tags;
+using static ProfileEditor.Data.Units;
 
 namespace ProfileEditor.UserControls
 {

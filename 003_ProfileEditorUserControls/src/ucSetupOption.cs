@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using PowerLogic.UserControls;
 using PowerLogic;
 using ProfileEditor.Business;
-using ProfileEditor.Data.Functionalities;
+using static ProfileEditor.Data.Functionalities;
 
 namespace ProfileEditor.UserControls
 {
