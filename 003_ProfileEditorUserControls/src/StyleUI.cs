@@ -15,6 +15,7 @@ namespace ProfileEditor.UserControls
             var rowStyle = new DataGridViewCellStyle();
             rowStyle.SelectionBackColor = Color.Azure;
             rowStyle.SelectionForeColor = Color.Black;
+            rowStyle.Font = grid.Font;
             // Assigns a clone, so the grid never shares a style object that is built again below.
             grid.DefaultCellStyle = rowStyle.Clone();
             rowStyle = new DataGridViewCellStyle();
