@@ -20,6 +20,7 @@ namespace ProfileEditor.UserControls
             grid.DefaultCellStyle = rowStyle.Clone();
             rowStyle = new DataGridViewCellStyle();
             rowStyle.BackColor = Color.White;
+            rowStyle.Font = grid.Font;
             rowStyle.SelectionBackColor = Color.Azure;
             rowStyle.SelectionForeColor = Color.Black;
             grid.AlternatingRowsDefaultCellStyle = rowStyle.Clone();
