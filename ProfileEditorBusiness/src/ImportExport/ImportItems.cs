@@ -134,7 +134,7 @@ namespace ProfileEditor.Business.ImportExport
     }
 
     /// <summary>
-    /// A tag to import; Name is its IEC name (node.object[.attribute]), Description its
+    /// A tag to import; Name is its IEC name (node.object[.sub object]), Description its
     /// functional constraints and Address its object reference in the device.
     /// </summary>
     public class ImportTag : ImportItemBase

@@ -59,11 +59,15 @@ namespace ProfileEditor.Business
 
         /// <summary>
         /// Adds a copy of leaf under the copy of its parent, copying the ancestors that are not in
-        /// this tree yet. The leaf's tree must have a base of the same name as this one.
+        /// this tree yet; the leaf's base stands for this tree's base.
         /// </summary>
         public TreeLeaf<T> AddCopy(TreeLeaf<T> leaf)
         {
             TreeLeaf<T> found;
+            if (leaf.Parent == null)
+            {
+                return _base;
+            }
             if (_dicNodeLookup.TryGetValue(leaf.Path, out found))
             {
                 return found;

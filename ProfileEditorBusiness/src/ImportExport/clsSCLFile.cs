@@ -140,7 +140,8 @@ namespace ProfileEditor.Business.ImportExport
 
         /// <summary>
         /// The data a filter keeps: with functional constraints every data object of its IED with
-        /// a data attribute of one of them, else the members of its block's data set.
+        /// a data attribute of one of them, else the data objects of its block's data set (a
+        /// member naming one attribute stands for its data object).
         /// </summary>
         public List<clsSCLData> GetData(SCLImportFilter filter)
         {
@@ -165,8 +166,7 @@ namespace ProfileEditor.Business.ImportExport
                 foreach (XElement fcda in dataSet.Elements(SCL + "FCDA"))
                 {
                     string strLN = Attr(fcda, "prefix") + Attr(fcda, "lnClass") + Attr(fcda, "lnInst");
-                    string strName = strLN + "." + Attr(fcda, "doName") + (Attr(fcda, "daName").Length > 0 ? "." + Attr(fcda, "daName") : string.Empty);
-                    lstData.Add(new clsSCLData(Attr(fcda, "ldInst"), strLN, strName, new string[] { Attr(fcda, "fc") }));
+                    lstData.Add(new clsSCLData(Attr(fcda, "ldInst"), strLN, strLN + "." + Attr(fcda, "doName"), new string[] { Attr(fcda, "fc") }));
                 }
             }
 
@@ -251,8 +251,9 @@ namespace ProfileEditor.Business.ImportExport
     }
 
     /// <summary>
-    /// One data of an SCL file: its logical device and node, its IEC name (node.object[.attribute])
-    /// and functional constraints.
+    /// One data object of an SCL file: its logical device and node, its IEC name
+    /// (node.object[.sub object], e.g. "MMXU1.A.phsA", as tags store it in FullIECTagName) and the
+    /// functional constraints of its data attributes.
     /// </summary>
     internal class clsSCLData
     {
