@@ -158,6 +158,9 @@ namespace ProfileEditor
         {
             // The page left writes its grid back before the tree is filled for the page shown.
             _CurrentFunctionality.SaveDataGrid();
+            // A page with nothing to show leaves the tree as it is, so the old groups go first.
+            this.treeViewTags.Nodes.Clear();
+            GlobalVariables.selectedNode = null;
             SetCurrentFunctionality((ucFunctionality)this.tabControlFunctionality.SelectedTab);
             _CurrentFunctionality.LoadTreeView();
         }
@@ -179,7 +182,10 @@ namespace ProfileEditor
                 clsTreeLib.SetSelectedTreeViewIndex(GlobalVariables.iCurrentFunctionalityId,
                     Convert.ToInt16(_CurrentFunctionality.SelectedSetupOption.Tag), e.Node.Index);
             }
+            // Filling the grid is no change (Mono reports each added row as a changed cell).
+            bool bChanged = _CurrentFunctionality.FunctionalityChanged;
             _CurrentFunctionality.LoadDataGrid();
+            _CurrentFunctionality.FunctionalityChanged = bChanged;
         }
 
         private void menuItemSave_Click(object sender, EventArgs e)

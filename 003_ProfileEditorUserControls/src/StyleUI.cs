@@ -16,11 +16,13 @@ namespace ProfileEditor.UserControls
             rowStyle.SelectionBackColor = Color.Azure;
             rowStyle.SelectionForeColor = Color.Black;
             rowStyle.Font = grid.Font;
+            rowStyle.ForeColor = grid.ForeColor;
             // Assigns a clone, so the grid never shares a style object that is built again below.
             grid.DefaultCellStyle = rowStyle.Clone();
             rowStyle = new DataGridViewCellStyle();
             rowStyle.BackColor = Color.White;
             rowStyle.Font = grid.Font;
+            rowStyle.ForeColor = grid.ForeColor;
             rowStyle.SelectionBackColor = Color.Azure;
             rowStyle.SelectionForeColor = Color.Black;
             grid.AlternatingRowsDefaultCellStyle = rowStyle.Clone();

@@ -816,6 +816,8 @@ namespace ProfileEditor.UserControls
          {
             radioButtonCreateNew.Checked = true;
          }
+         // Setting Checked does not raise Click, and Mono clicks no option on first focus.
+         radioButton_Click(groupBoxOptions.Controls.OfType<RadioButton>().Single(x => x.Checked), null);
       }
 
       private void radioButton_Click(object sender, EventArgs e)
