@@ -502,7 +502,7 @@ namespace ProfileEditor.UserControls
             }
 
             //  If deleting, nothing to apply
-            if (_CurrentCategoryRadioButton.Name == "radioButtonDelete")
+            if (_CurrentCategoryRadioButton.Name == "radioButtonDeleteCategory")
             {
                 return true;
             }
@@ -579,7 +579,7 @@ namespace ProfileEditor.UserControls
             }
 
             //  If deleting, nothing to apply
-            if (_CurrentSubcategoryRadioButton.Name == "radioButtonDelete")
+            if (_CurrentSubcategoryRadioButton.Name == "radioButtonDeleteSubcategory")
             {
                 return true;
             }

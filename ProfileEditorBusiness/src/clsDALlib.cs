@@ -574,7 +574,8 @@ namespace ProfileEditor.Business
         }
 
         /// <summary>
-        /// Deletes the row after the rows under it.
+        /// Deletes the row after the rows under it, for good: the file is gone, so a later
+        /// RejectChanges must not bring the rows back.
         /// </summary>
         private static void DeleteRowTree(DataRow row)
         {
@@ -587,6 +588,7 @@ namespace ProfileEditor.Business
             }
 
             row.Delete();
+            row.AcceptChanges();
         }
         #endregion
     }

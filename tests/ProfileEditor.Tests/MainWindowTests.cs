@@ -117,9 +117,11 @@ namespace ProfileEditor.Tests
                 ComboBox combo = (ComboBox)Find(form, "comboBoxDeviceProfile");
                 combo.SelectedIndex = combo.FindStringExact("Profile A");
                 Answer(() => ((Button)Find(form, "buttonDelete")).PerformClick(), DialogResult.Yes);
+                form.Close();
             }
 
             Assert.False(File.Exists(Path.Combine(GlobalVariables.strDeviceProfilesLocation, "Profile A.xml")));
+            Assert.Empty(GlobalVariables.dsDeviceProfiles.DeviceProfile);
             clsDALlib.LoadDeviceProfilesDataSet();
             Assert.Empty(GlobalVariables.dsDeviceProfiles.DeviceProfile);
         }
