@@ -35,6 +35,7 @@ namespace ProfileEditor
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItemPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemExportCSV = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemImport = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItemExit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemView = new System.Windows.Forms.ToolStripMenuItem();
@@ -78,6 +79,7 @@ namespace ProfileEditor
             this.toolStripSeparator1,
             this.menuItemPrint,
             this.menuItemExportCSV,
+            this.menuItemImport,
             this.toolStripSeparator2,
             this.menuItemExit});
             this.menuItemFile.Name = "menuItemFile";
@@ -107,6 +109,12 @@ namespace ProfileEditor
             this.menuItemExportCSV.Name = "menuItemExportCSV";
             this.menuItemExportCSV.Text = "&Export CSV...";
             this.menuItemExportCSV.Click += new System.EventHandler(this.menuItemExportCSV_Click);
+            // 
+            // menuItemImport
+            // 
+            this.menuItemImport.Name = "menuItemImport";
+            this.menuItemImport.Text = "&Import...";
+            this.menuItemImport.Click += new System.EventHandler(this.menuItemImport_Click);
             // 
             // menuItemExit
             // 
@@ -246,6 +254,7 @@ namespace ProfileEditor
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem menuItemPrint;
         private System.Windows.Forms.ToolStripMenuItem menuItemExportCSV;
+        private System.Windows.Forms.ToolStripMenuItem menuItemImport;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem menuItemExit;
         private System.Windows.Forms.ToolStripMenuItem menuItemView;

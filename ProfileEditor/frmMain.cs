@@ -213,6 +213,19 @@ namespace ProfileEditor
             _CurrentFunctionality.CreateCSV();
         }
 
+        private void menuItemImport_Click(object sender, EventArgs e)
+        {
+            SaveChanges();
+            using (frmImportDialog frm = new frmImportDialog())
+            {
+                // A saved import has added device types and custom tags.
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    RefreshFunctionalities();
+                }
+            }
+        }
+
         private void menuItemExit_Click(object sender, EventArgs e)
         {
             Close();
