@@ -23,12 +23,22 @@ namespace ProfileEditor.UserControls
         /// has none for this kind of address or building it failed.
         /// </summary>
         private IAddressEditor _AddressEditor = null;
+
+        private DataGridViewRow _GridRow;
+
+        /// <summary>
+        /// The grid columns the editors write: ucAddressEditor the address and its parts,
+        /// ucPLWriteAddress the commands and the normally-closed flag.
+        /// </summary>
+        private static readonly string[] _astrAddressColumns = { "ADDRESS", "REGISTER1", "FORMATTING", "SCALING",
+            "NUMREGISTERS", "ONCOMMAND", "OFFCOMMAND", "COMMAND", "NORMALLYCLOSED" };
         #endregion
 
         #region Constructor
         public frmEditAddress(DataGridViewRow row, AddressFormType type, string driverName)
         {
             InitializeComponent();
+            _GridRow = row;
 
             HelpAssemblyName = "PLSCADA";
             InitializeResources(GlobalVariables.strResourceDir, GlobalVariables.HelpFileName());
@@ -82,7 +92,9 @@ namespace ProfileEditor.UserControls
         /// <summary>
         /// Applies a value typed straight into a grid cell. The editors report in their own
         /// words; the caller knows only Free_Form_Successful and Format_Failure, so each editor's
-        /// success and failure are mapped onto those two, and anything else is passed on.
+        /// success and failure are mapped onto those two. Apart from the generic editor, they
+        /// answer a column they do not write as they answer a refused value, so an edit outside
+        /// the address columns is a plain accepted edit.
         /// </summary>
         public AddressUpdateStatus UpdateAddress(int column)
         {
@@ -98,16 +110,19 @@ namespace ProfileEditor.UserControls
                 case AddressUpdateStatus.Failed:
                 case AddressUpdateStatus.Updated:
                     return AddressUpdateStatus.Free_Form_Successful;
-                // FailedReset (address editor), Required (generic editor, empty address) and
-                // Suspect (control editor, which cannot check a typed command) all ask for the
-                // full editor.
-                case AddressUpdateStatus.FailedReset:
+                // The generic editor: the address is empty, whichever column was edited.
                 case AddressUpdateStatus.Required:
-                case AddressUpdateStatus.Suspect:
                     return AddressUpdateStatus.Format_Failure;
-                default:
-                    return status;
             }
+            if (Array.IndexOf(_astrAddressColumns, _GridRow.DataGridView.Columns[column].Name.ToUpperInvariant()) < 0)
+            {
+                return AddressUpdateStatus.Free_Form_Successful;
+            }
+            // FailedReset (address editor: a refused register, formatting or scaling, or a
+            // typed address) and Suspect (control editor, which cannot check a typed command)
+            // ask for the full editor; the alarm editors' answers are passed on.
+            return (status == AddressUpdateStatus.FailedReset || status == AddressUpdateStatus.Suspect) ?
+                AddressUpdateStatus.Format_Failure : status;
         }
 
         /// <summary>

@@ -336,6 +336,7 @@ namespace ProfileEditor.UserControls
         private void LoadDataGrid()
         {
             Hashtable htNewConvValues = new Hashtable();
+            dgvUnits.CancelEdit(); // Mono: an open combo edit never commits (its text is no unit ID), so Clear would strand the current cell on a removed row
             dgvUnits.Rows.Clear();
             textBoxUnitsTemplateName.Text = "";
             short iNewConvValue;

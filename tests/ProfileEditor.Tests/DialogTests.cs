@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -79,6 +80,32 @@ namespace ProfileEditor.Tests
                 Assert.Equal(AddressUpdateStatus.Format_Failure, form.UpdateAddress(iRegister));
                 Assert.Equal("2000", row.Cells["REGISTER1"].Value);
                 Assert.Equal("F32:2:0:4:2000#2", row.Cells["ADDRESS"].Value);
+            }
+        }
+
+        [Fact]
+        public void EditAddress_GridEdit_AnyOtherCellOfTheShippedModbusGridIsAPlainEdit()
+        {
+            using (ucDeviceTypeTags page = new ucDeviceTypeTags())
+            {
+                page.LoadSetupOptions(1);
+                DataGridView grid = ((IProfileEditorSetupOption)page.SetupOptionTab.TabPages["RealTimeTags"]).dataGridView;
+                // A row as the page's LoadDataGrid adds it: the parser fills the address parts.
+                object[] aValues = new object[grid.Columns.Count];
+                aValues[grid.Columns["ADDRESS"].Index] = "F32:2:0:4:1000#2";
+                Assert.True(DriverParserFactory.GetDriverParser("MODBUSTCP").CreateAddressParser().ValidateAndPopulateRow(grid, aValues, new List<int>()));
+                DataGridViewRow row = grid.Rows[grid.Rows.Add(aValues)];
+                row.Tag = "1_0";
+                Assert.Equal("1000", row.Cells["REGISTER1"].Value);
+
+                using (frmEditAddress form = new frmEditAddress(row, AddressFormType.Address, "MODBUSTCP"))
+                {
+                    // The page counts Free_Form_Successful as a change and offers the editor only
+                    // on Format_Failure.
+                    row.Cells["Deadband"].Value = "5";
+                    Assert.Equal(AddressUpdateStatus.Free_Form_Successful, form.UpdateAddress(row.Cells["Deadband"].ColumnIndex));
+                    Assert.Equal("F32:2:0:4:1000#2", row.Cells["ADDRESS"].Value);
+                }
             }
         }
 

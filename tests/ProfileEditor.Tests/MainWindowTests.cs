@@ -234,6 +234,39 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
+        public void UnitTemplates_AddEditDeleteAreSavedToTheFile()
+        {
+            using (frmSetupUnitTemplates form = new frmSetupUnitTemplates())
+            {
+                form.Show();
+                Find(form, "textBoxUnitsTemplateName").Text = "Site";
+                // Set as a pick commits it; Mono's combo cell cannot commit a pick itself.
+                ConvUnit(form, "Volt").Value = (short)6;
+                ((Button)Find(form, "buttonSave")).PerformClick();
+                Assert.Contains("Site", SavedNames("Templates.xml", "Name"));
+
+                // After the save the new template is the one being edited.
+                Assert.Equal("Site", form.SelectedTemplate);
+                Assert.Equal((short)6, ConvUnit(form, "Volt").Value);
+                Find(form, "textBoxUnitsTemplateName").Text = "Site kW";
+                ConvUnit(form, "Watt").Value = (short)7;
+                ((Button)Find(form, "buttonSave")).PerformClick();
+
+                Templates dsFile = new Templates();
+                dsFile.ReadXml(Path.Combine(_strDataFolder, "Templates.xml"));
+                Templates.TemplateRow template = dsFile.Template.Single(x => x.Id < 0);
+                Assert.Equal("Site kW", template.Name);
+                Assert.Equal(new short[] { 6, 7 }, template.GetUnitRows().Where(x => x.BaseUnitId != x.SelectedUnitId).Select(x => x.SelectedUnitId));
+
+                ((RadioButton)Find(form, "radioButtonDelete")).PerformClick();
+                ComboBox combo = (ComboBox)Find(form, "comboBoxUnitsTemplate");
+                combo.SelectedIndex = combo.FindStringExact("Site kW");
+                Answer(() => ((Button)Find(form, "buttonDelete")).PerformClick(), DialogResult.Yes);
+            }
+            Assert.Equal(new[] { "Metric", "Kilo" }, SavedNames("Templates.xml", "Name"));
+        }
+
+        [Fact]
         public void UnitTemplates_RefusesTheNameOfAnotherTemplateInAnyCase()
         {
             using (frmSetupUnitTemplates form = new frmSetupUnitTemplates())
@@ -401,6 +434,15 @@ namespace ProfileEditor.Tests
             ds.ReadXml(Path.Combine(_strDataFolder, strFile));
             return ds.Tables.Cast<System.Data.DataTable>().Where(x => x.Columns.Contains(strColumn))
                 .SelectMany(x => x.Rows.Cast<System.Data.DataRow>()).Select(x => x[strColumn].ToString()).ToList();
+        }
+
+        /// <summary>
+        /// The unit chosen for that base unit in the template grid.
+        /// </summary>
+        private static DataGridViewCell ConvUnit(Form form, string strBaseUnit)
+        {
+            DataGridView grid = (DataGridView)Find(form, "dgvUnits");
+            return grid.Rows.Cast<DataGridViewRow>().Single(x => strBaseUnit.Equals(x.Cells["BaseUnit"].Value)).Cells["ConvUnit"];
         }
 
         private static void SelectUnit(Form form, string strUnit)
