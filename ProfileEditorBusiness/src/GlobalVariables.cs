@@ -32,9 +32,9 @@ namespace ProfileEditor.Business
         public static DeviceProfiles dsDeviceProfiles;
         public static Projects dsProjects;
         /// <summary>
-        /// The import templates the import wizard will save (an ImportTemplates set).
+        /// The import templates the import wizard will save.
         /// </summary>
-        public static DataSet dsImportTemplateToSave;
+        public static ImportExport.ImportTemplates dsImportTemplateToSave;
         #endregion
 
         #region User Interface State

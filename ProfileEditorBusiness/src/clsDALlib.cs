@@ -57,7 +57,7 @@ namespace ProfileEditor.Business
             GlobalVariables.dsCustomTags = ReadDataSet(new Tags(), CUSTOM_TAGS_FILE);
             GlobalVariables.dsSupportedDrivers = ReadDataSet(new Drivers(), "Drivers.xml");
             GlobalVariables.dsProtocols = ReadDataSet(new Protocols(), "Protocols.xml");
-            GlobalVariables.dsImportTemplateToSave = new DataSet("ImportTemplates");
+            GlobalVariables.dsImportTemplateToSave = new ImportExport.ImportTemplates();
 
             bool bNeedToUpdateDB = false;
             LoadDeviceTypeCategoriesDataSet(ref bNeedToUpdateDB);
