@@ -336,7 +336,7 @@ namespace ProfileEditor.UserControls
         private void LoadDataGrid()
         {
             Hashtable htNewConvValues = new Hashtable();
-            dgvUnits.CancelEdit(); // Mono: an open combo edit never commits (its text is no unit ID), so Clear would strand the current cell on a removed row
+            dgvUnits.CancelEdit(); // Mono: an open combo edit is dropped before the rows it belongs to are cleared
             dgvUnits.Rows.Clear();
             textBoxUnitsTemplateName.Text = "";
             short iNewConvValue;
@@ -402,10 +402,10 @@ namespace ProfileEditor.UserControls
                     dgcConvUnitList.ValueMember = GlobalVariables.dsUnits.Unit.IdColumn.ColumnName;
                     foreach (UnitRow drvConv in dvConvUnits)
                     {
-                        dgcConvUnitList.Items.Add(drvConv);
+                        dgcConvUnitList.Items.Add(drvConv.DisplayName); // Mono's combo cell ignores DisplayMember/ValueMember, so items and value are display names (see GetConvUnit)
                         if (drvConv.Id == iNewConvValue)
                         {
-                            dgcConvUnitList.Value = drvConv.Id;
+                            dgcConvUnitList.Value = drvConv.DisplayName;
                             dgcConvUnitAbbr.Value = drvConv.Name;
                             dgcConvMultiplier.Value = drvConv.Multiplier;
                             dgcConvOffset.Value = drvConv.Offset;
@@ -627,17 +627,15 @@ namespace ProfileEditor.UserControls
             {
                 drvUnit.Delete();
             }
-            short siNewConvId;
             UnitRow dvConvUnit = null;
             foreach (DataGridViewRow dgvRow in dgvUnits.Rows)
             {
-                // A grid row whose selection does not parse, or whose unit is not found, is
+                // A grid row whose selection is empty, or names no unit of its base unit, is
                 // skipped, so the template gets no entry for that base unit. The stored base ID
                 // comes from the chosen unit, not from the grid row.
-                siNewConvId = 0;
-                if (dgvRow.Cells[iConvUnitColNum].Value != null && short.TryParse(dgvRow.Cells[iConvUnitColNum].Value.ToString(), out siNewConvId))
+                if (dgvRow.Cells[iConvUnitColNum].Value != null)
                 {
-                    dvConvUnit = GlobalVariables.dsUnits.Unit.FindById(siNewConvId);
+                    dvConvUnit = GetConvUnit(dgvRow); // the cell holds a display name (Mono)
                     if (dvConvUnit != null)
                     {
                         GlobalVariables.dsTemplates.Unit.AddUnitRow(dvConvUnit.BaseUnitId, dvConvUnit.Id, drvItem);
@@ -883,13 +881,7 @@ namespace ProfileEditor.UserControls
                 return;
             }
 
-            short iNewConvUnit = 0;
-
-            if (dgvUnits["ConvUnit", e.RowIndex].Value != null)
-            {
-                short.TryParse(dgvUnits["ConvUnit", e.RowIndex].Value.ToString(), out iNewConvUnit);
-            }
-            UnitRow drvUnit = GlobalVariables.dsUnits.Unit.FindById(iNewConvUnit);
+            UnitRow drvUnit = GetConvUnit(dgvUnits.Rows[e.RowIndex]); // the cell holds a display name (Mono)
             if (drvUnit == null)
             {
                 return;
@@ -897,6 +889,16 @@ namespace ProfileEditor.UserControls
             dgvUnits["ConvUnitAbbr", e.RowIndex].Value = drvUnit.Name;
             dgvUnits["Multiplier", e.RowIndex].Value = drvUnit.Multiplier.ToString();
             dgvUnits["Offset", e.RowIndex].Value = drvUnit.Offset.ToString();
+        }
+
+        /// <summary>
+        /// The unit a ConvUnit cell names. Mono's combo cell ignores DisplayMember and ValueMember, so
+        /// the cell holds the unit's display name, looked up among the units of the row's base unit.
+        /// </summary>
+        private UnitRow GetConvUnit(DataGridViewRow dgvRow)
+        {
+            UnitRow drvBase = (UnitRow)dgvRow.Tag;
+            return GlobalVariables.dsUnits.Unit.FirstOrDefault(x => x.BaseUnitId == drvBase.Id && x.DisplayName.Equals(dgvRow.Cells["ConvUnit"].Value));
         }
 
         /// <summary>

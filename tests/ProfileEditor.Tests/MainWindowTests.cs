@@ -240,16 +240,15 @@ namespace ProfileEditor.Tests
             {
                 form.Show();
                 Find(form, "textBoxUnitsTemplateName").Text = "Site";
-                // Set as a pick commits it; Mono's combo cell cannot commit a pick itself.
-                ConvUnit(form, "Volt").Value = (short)6;
+                PickConvUnit(form, "Volt", "Kilovolt");
                 ((Button)Find(form, "buttonSave")).PerformClick();
                 Assert.Contains("Site", SavedNames("Templates.xml", "Name"));
 
                 // After the save the new template is the one being edited.
                 Assert.Equal("Site", form.SelectedTemplate);
-                Assert.Equal((short)6, ConvUnit(form, "Volt").Value);
+                Assert.Equal("Kilovolt", ConvUnit(form, "Volt").FormattedValue);
                 Find(form, "textBoxUnitsTemplateName").Text = "Site kW";
-                ConvUnit(form, "Watt").Value = (short)7;
+                PickConvUnit(form, "Watt", "Kilowatt");
                 ((Button)Find(form, "buttonSave")).PerformClick();
 
                 Templates dsFile = new Templates();
@@ -443,6 +442,19 @@ namespace ProfileEditor.Tests
         {
             DataGridView grid = (DataGridView)Find(form, "dgvUnits");
             return grid.Rows.Cast<DataGridViewRow>().Single(x => strBaseUnit.Equals(x.Cells["BaseUnit"].Value)).Cells["ConvUnit"];
+        }
+
+        /// <summary>
+        /// Picks the unit as a user does: enters the base unit's combo cell, selects the unit by its
+        /// shown name in the drop-down and leaves the cell, which commits the drop-down's text.
+        /// </summary>
+        private static void PickConvUnit(Form form, string strBaseUnit, string strUnit)
+        {
+            DataGridView grid = (DataGridView)Find(form, "dgvUnits");
+            grid.CurrentCell = ConvUnit(form, strBaseUnit);
+            ComboBox combo = (ComboBox)grid.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact(strUnit);
+            grid.CurrentCell = grid.CurrentRow.Cells["ConvUnitAbbr"];
         }
 
         private static void SelectUnit(Form form, string strUnit)
