@@ -26,7 +26,7 @@ namespace ProfileEditor.Business
     /// registers with a scale register and a conversion factor), "BIT:2:0:4:0x0064/~XXXXXXXXXXXX1XXX"
     /// (bit 3 of register 100, inverted).
     /// </summary>
-    public class clsAddressParser : IAddressParser
+    public class clsAddressParser : clsAddressParserBase
     {
         #region Constants
         private const int MAXREGISTER = 65535;
@@ -59,8 +59,6 @@ namespace ProfileEditor.Business
         private string _strDataTypeAbbreviation = string.Empty;
         private ModuleTypeRow _ModuleType = null;
         private RegisterTypeRow _RegType = null;
-        private bool _bIsValid = false;
-        private List<AddressError> _lstExceptions = new List<AddressError>();
         #endregion
 
         #region Constructors
@@ -76,21 +74,11 @@ namespace ProfileEditor.Business
         public clsAddressParser(DriverRow driver, string address)
             : this(driver)
         {
-            ParseAddress(address);
-            if (_lstExceptions.Count == 0)
-            {
-                Validate();
-            }
-            _bIsValid = (_lstExceptions.Count == 0);
+            ReadAddress(address);
         }
         #endregion
 
         #region Public Properties
-        public bool IsValid
-        {
-            get { return _bIsValid; }
-        }
-
         public List<AddressError> ExceptionList
         {
             get { return _lstExceptions; }
@@ -208,9 +196,7 @@ namespace ProfileEditor.Business
         /// </summary>
         public string BuildAddress()
         {
-            _lstExceptions.Clear();
-            Validate();
-            _bIsValid = (_lstExceptions.Count == 0);
+            ValidateProperties();
 
             Logic_CodeRow lcRow = FindLogicCode(_iLogicCode);
             Logic_Code_BitMasksRow bmRow = FindBitMasks(lcRow);
@@ -268,7 +254,7 @@ namespace ProfileEditor.Business
         /// <summary>
         /// Checks an address without changing this parser.
         /// </summary>
-        public bool ValidateAddress(string address)
+        public override bool ValidateAddress(string address)
         {
             return new clsAddressParser(_DriverRow, address).IsValid;
         }
@@ -280,7 +266,7 @@ namespace ProfileEditor.Business
         /// disabled (and unchecked) when the stored value is empty, which is how a disabled box is
         /// saved. A reset row needs a valid COMMAND.
         /// </summary>
-        public bool ValidateAndPopulateRow(DataGridView grid, object[] rowValues, List<int> disabledColumns)
+        public override bool ValidateAndPopulateRow(DataGridView grid, object[] rowValues, List<int> disabledColumns)
         {
             int iAddress = FindColumn(grid, "ADDRESS");
             if (iAddress >= 0)
@@ -325,26 +311,6 @@ namespace ProfileEditor.Business
 
         #region Internal Helpers
         /// <summary>
-        /// Index of the grid column with that name, ignoring case; -1 when there is none.
-        /// </summary>
-        internal static int FindColumn(DataGridView grid, string name)
-        {
-            foreach (DataGridViewColumn col in grid.Columns)
-            {
-                if (String.Equals(col.Name, name, StringComparison.OrdinalIgnoreCase))
-                {
-                    return col.Index;
-                }
-            }
-            return -1;
-        }
-
-        internal static string CellText(object[] rowValues, int index)
-        {
-            return (index >= 0 && index < rowValues.Length && rowValues[index] != null) ? rowValues[index].ToString().Trim() : "";
-        }
-
-        /// <summary>
         /// Reads a decimal number, or a hexadecimal one with a "0x" prefix.
         /// </summary>
         internal static bool TryParseNumber(string text, out int value, out bool isHex)
@@ -364,11 +330,6 @@ namespace ProfileEditor.Business
         #endregion
 
         #region Private Methods
-        private void AddError(AddressFieldType field, AddressExceptionType exception)
-        {
-            _lstExceptions.Add(new AddressError(field, exception));
-        }
-
         private static Logic_CodeRow FindLogicCode(int logicCodeId)
         {
             return GlobalVariables.dsLogicCodes != null ? GlobalVariables.dsLogicCodes.Logic_Code.FindByLogic_Code_ID(logicCodeId) : null;
@@ -525,14 +486,9 @@ namespace ProfileEditor.Business
             }
         }
 
-        private void ParseAddress(string address)
+        protected override void ParseAddress(string address)
         {
-            if (address == null || address.Trim().Length == 0)
-            {
-                AddError(AddressFieldType.AddressString, AddressExceptionType.Required);
-                return;
-            }
-            string[] fields = address.Trim().Split(FIELDSEPARATOR);
+            string[] fields = address.Split(FIELDSEPARATOR);
             if (fields.Length < 5)
             {
                 AddError(AddressFieldType.AddressString, AddressExceptionType.InvalidFormat);
@@ -556,17 +512,7 @@ namespace ProfileEditor.Business
             {
                 AddError(AddressFieldType.Priority, AddressExceptionType.InvalidFormat);
             }
-            if (fields[2].Length > 0)
-            {
-                if (!int.TryParse(fields[2], NumberStyles.None, CultureInfo.InvariantCulture, out iValue))
-                {
-                    AddError(AddressFieldType.ModuleType, AddressExceptionType.InvalidFormat);
-                }
-                else if ((_ModuleType = GlobalVariables.dsAddressSelections.ModuleType.FindByid(iValue)) == null)
-                {
-                    AddError(AddressFieldType.ModuleType, AddressExceptionType.InvalidValue);
-                }
-            }
+            _ModuleType = ParseModuleType(fields[2]);
             if (fields[3].Length > 0)
             {
                 if (!int.TryParse(fields[3], NumberStyles.None, CultureInfo.InvariantCulture, out iValue))
@@ -658,7 +604,7 @@ namespace ProfileEditor.Business
         /// <summary>
         /// Checks the properties against the logic code, the address selections and the driver.
         /// </summary>
-        private void Validate()
+        protected override void Validate()
         {
             Logic_CodeRow lcRow = FindLogicCode(_iLogicCode);
             Logic_Code_BitMasksRow bmRow = FindBitMasks(lcRow);

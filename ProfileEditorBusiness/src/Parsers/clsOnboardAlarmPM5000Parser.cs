@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Globalization;
-using System.Windows.Forms;
 
 namespace ProfileEditor.Business
 {
@@ -8,7 +7,7 @@ namespace ProfileEditor.Business
     /// Reads and builds the onboard alarm addresses of PM5000 drivers: masterID[:secondaryID],
     /// both decimal from 1 to 65535. Example: "1234:2".
     /// </summary>
-    public class clsOnboardAlarmPM5000Parser : IAddressParser
+    public class clsOnboardAlarmPM5000Parser : clsAddressParserBase
     {
         #region Constants
         private const int MAXID = 65535;
@@ -17,8 +16,6 @@ namespace ProfileEditor.Business
         #region Fields
         private int _iMasterId = 0;
         private int? _iSecondaryId = null;
-        private bool _bIsValid = false;
-        private List<AddressError> _lstExceptions = new List<AddressError>();
         #endregion
 
         #region Constructors
@@ -32,21 +29,11 @@ namespace ProfileEditor.Business
         /// </summary>
         public clsOnboardAlarmPM5000Parser(string address)
         {
-            ParseAddress(address);
-            if (_lstExceptions.Count == 0)
-            {
-                Validate();
-            }
-            _bIsValid = (_lstExceptions.Count == 0);
+            ReadAddress(address);
         }
         #endregion
 
         #region Public Properties
-        public bool IsValid
-        {
-            get { return _bIsValid; }
-        }
-
         public IEnumerable<AddressError> ListExceptions
         {
             get { return _lstExceptions; }
@@ -71,9 +58,7 @@ namespace ProfileEditor.Business
         /// </summary>
         public string BuildAddress()
         {
-            _lstExceptions.Clear();
-            Validate();
-            _bIsValid = (_lstExceptions.Count == 0);
+            ValidateProperties();
             string sAddress = _iMasterId.ToString(CultureInfo.InvariantCulture);
             if (_iSecondaryId != null)
             {
@@ -82,61 +67,40 @@ namespace ProfileEditor.Business
             return sAddress;
         }
 
-        public bool ValidateAddress(string address)
+        public override bool ValidateAddress(string address)
         {
             return new clsOnboardAlarmPM5000Parser(address).IsValid;
         }
-
-        /// <summary>
-        /// The ADDRESS cell must hold a valid alarm address; nothing is filled in.
-        /// </summary>
-        public bool ValidateAndPopulateRow(DataGridView grid, object[] rowValues, List<int> disabledColumns)
-        {
-            return ValidateAddress(clsAddressParser.CellText(rowValues, clsAddressParser.FindColumn(grid, "ADDRESS")));
-        }
         #endregion
 
-        #region Private Methods
-        private void ParseAddress(string address)
+        #region Protected Methods
+        protected override void ParseAddress(string address)
         {
-            if (address == null || address.Trim().Length == 0)
-            {
-                _lstExceptions.Add(new AddressError(AddressFieldType.AddressString, AddressExceptionType.Required));
-                return;
-            }
-            string[] fields = address.Trim().Split(':');
-            int iValue;
+            string[] fields = address.Split(':');
             if (fields.Length > 2)
             {
-                _lstExceptions.Add(new AddressError(AddressFieldType.AddressString, AddressExceptionType.InvalidFormat));
+                AddError(AddressFieldType.AddressString, AddressExceptionType.InvalidFormat);
                 return;
             }
             if (!int.TryParse(fields[0], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out _iMasterId))
             {
-                _lstExceptions.Add(new AddressError(AddressFieldType.UniqueID, AddressExceptionType.InvalidFormat));
+                AddError(AddressFieldType.UniqueID, AddressExceptionType.InvalidFormat);
             }
             if (fields.Length == 2)
             {
-                if (int.TryParse(fields[1], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out iValue))
-                {
-                    _iSecondaryId = iValue;
-                }
-                else
-                {
-                    _lstExceptions.Add(new AddressError(AddressFieldType.UniqueSubID, AddressExceptionType.InvalidFormat));
-                }
+                _iSecondaryId = ParseUniqueSubID(fields[1]);
             }
         }
 
-        private void Validate()
+        protected override void Validate()
         {
             if (_iMasterId < 1 || _iMasterId > MAXID)
             {
-                _lstExceptions.Add(new AddressError(AddressFieldType.UniqueID, AddressExceptionType.OutOfRange));
+                AddError(AddressFieldType.UniqueID, AddressExceptionType.OutOfRange);
             }
             if (_iSecondaryId != null && (_iSecondaryId < 1 || _iSecondaryId > MAXID))
             {
-                _lstExceptions.Add(new AddressError(AddressFieldType.UniqueSubID, AddressExceptionType.OutOfRange));
+                AddError(AddressFieldType.UniqueSubID, AddressExceptionType.OutOfRange);
             }
         }
         #endregion

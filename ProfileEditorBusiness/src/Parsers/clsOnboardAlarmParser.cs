@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
-using System.Windows.Forms;
 using DriverRow = ProfileEditor.Data.Drivers.DriverRow;
 using ModuleTypeRow = ProfileEditor.Data.AddressSelections.ModuleTypeRow;
 
@@ -13,7 +12,7 @@ namespace ProfileEditor.Business
     /// decimal, or hexadecimal with a "0x" prefix when IsHex; the sub ID is decimal.
     /// Example: "50:0:0x04D2:2".
     /// </summary>
-    public class clsOnboardAlarmParser : IAddressParser
+    public class clsOnboardAlarmParser : clsAddressParserBase
     {
         #region Constants
         private const int MAXFILENUMBER = 2000;
@@ -28,8 +27,6 @@ namespace ProfileEditor.Business
         private ModuleTypeRow _ModuleType = null;
         private int _iUniqueID = 0;
         private int? _iUniqueSubID = null;
-        private bool _bIsValid = false;
-        private List<AddressError> _lstExceptions = new List<AddressError>();
         #endregion
 
         #region Constructors
@@ -45,21 +42,11 @@ namespace ProfileEditor.Business
         public clsOnboardAlarmParser(DriverRow driver, string address)
             : this(driver)
         {
-            ParseAddress(address);
-            if (_lstExceptions.Count == 0)
-            {
-                Validate();
-            }
-            _bIsValid = (_lstExceptions.Count == 0);
+            ReadAddress(address);
         }
         #endregion
 
         #region Public Properties
-        public bool IsValid
-        {
-            get { return _bIsValid; }
-        }
-
         public IEnumerable<AddressError> ListExceptions
         {
             get { return _lstExceptions; }
@@ -105,9 +92,7 @@ namespace ProfileEditor.Business
         /// </summary>
         public string BuildAddress()
         {
-            _lstExceptions.Clear();
-            Validate();
-            _bIsValid = (_lstExceptions.Count == 0);
+            ValidateProperties();
 
             StringBuilder sb = new StringBuilder();
             sb.Append(_iFileNumber.ToString(CultureInfo.InvariantCulture)).Append(':');
@@ -123,73 +108,37 @@ namespace ProfileEditor.Business
         /// <summary>
         /// Checks an address without changing this parser.
         /// </summary>
-        public bool ValidateAddress(string address)
+        public override bool ValidateAddress(string address)
         {
             return new clsOnboardAlarmParser(_DriverRow, address).IsValid;
         }
-
-        /// <summary>
-        /// The ADDRESS cell must hold a valid alarm address; nothing is filled in.
-        /// </summary>
-        public bool ValidateAndPopulateRow(DataGridView grid, object[] rowValues, List<int> disabledColumns)
-        {
-            return ValidateAddress(clsAddressParser.CellText(rowValues, clsAddressParser.FindColumn(grid, "ADDRESS")));
-        }
         #endregion
 
-        #region Private Methods
-        private void AddError(AddressFieldType field, AddressExceptionType exception)
+        #region Protected Methods
+        protected override void ParseAddress(string address)
         {
-            _lstExceptions.Add(new AddressError(field, exception));
-        }
-
-        private void ParseAddress(string address)
-        {
-            if (address == null || address.Trim().Length == 0)
-            {
-                AddError(AddressFieldType.AddressString, AddressExceptionType.Required);
-                return;
-            }
-            string[] fields = address.Trim().Split(':');
+            string[] fields = address.Split(':');
             if (fields.Length < 3 || fields.Length > 4)
             {
                 AddError(AddressFieldType.AddressString, AddressExceptionType.InvalidFormat);
                 return;
             }
-            int iValue;
             if (!int.TryParse(fields[0], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out _iFileNumber))
             {
                 AddError(AddressFieldType.FileNumber, AddressExceptionType.InvalidFormat);
             }
-            if (fields[1].Length > 0)
-            {
-                if (!int.TryParse(fields[1], NumberStyles.None, CultureInfo.InvariantCulture, out iValue))
-                {
-                    AddError(AddressFieldType.ModuleType, AddressExceptionType.InvalidFormat);
-                }
-                else if ((_ModuleType = GlobalVariables.dsAddressSelections.ModuleType.FindByid(iValue)) == null)
-                {
-                    AddError(AddressFieldType.ModuleType, AddressExceptionType.InvalidValue);
-                }
-            }
+            _ModuleType = ParseModuleType(fields[1]);
             if (!clsAddressParser.TryParseNumber(fields[2], out _iUniqueID, out _bIsHex))
             {
                 AddError(AddressFieldType.UniqueID, AddressExceptionType.InvalidFormat);
             }
             if (fields.Length == 4)
             {
-                if (int.TryParse(fields[3], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out iValue))
-                {
-                    _iUniqueSubID = iValue;
-                }
-                else
-                {
-                    AddError(AddressFieldType.UniqueSubID, AddressExceptionType.InvalidFormat);
-                }
+                _iUniqueSubID = ParseUniqueSubID(fields[3]);
             }
         }
 
-        private void Validate()
+        protected override void Validate()
         {
             if (_iFileNumber < 0 || _iFileNumber > MAXFILENUMBER)
             {
