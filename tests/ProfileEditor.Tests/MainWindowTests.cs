@@ -143,6 +143,19 @@ namespace ProfileEditor.Tests
             string strProfile = File.ReadAllText(Path.Combine(_strDataFolder, "Profile A.csv"));
             Assert.Contains("\"Current A\",\"CurrA\",\"REAL\"", strProfile);
             Assert.Contains("\"Reset Energy\"", strProfile);
+
+            // Each tag line has one value per header of its section.
+            foreach (string strCsv in new[] { strDeviceType, strProfile })
+            {
+                int iHeaders = 0;
+                foreach (string strLine in strCsv.Split(new[] { Environment.NewLine }, StringSplitOptions.None))
+                {
+                    if (strLine.StartsWith("Tag,"))
+                        iHeaders = strLine.Split(',').Length;
+                    else if (strLine.StartsWith("\""))
+                        Assert.True(iHeaders == strLine.Split(new[] { "\",\"" }, StringSplitOptions.None).Length, strLine);
+                }
+            }
         }
 
         #endregion
