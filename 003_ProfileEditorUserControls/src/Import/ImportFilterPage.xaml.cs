@@ -59,6 +59,8 @@ namespace ProfileEditor.UserControls.Import
                         // not match their filters.
                         rcbHierarchicalStringViewModel.Name = (i.LogicalDevice + "." + i.LogicalNode + "." + i.ReportControl);
                         rcbHierarchicalStringViewModel.Visible = true;
+                        // The page opens in report control block mode, whose handler ran before any node existed.
+                        rcbHierarchicalStringViewModel.ItemIsSelectedViewable = true;
                         rcbHierarchicalStringViewModel.ParentName = ied.Key;
                         return rcbHierarchicalStringViewModel;
                     }).ToList())
@@ -217,8 +219,9 @@ namespace ProfileEditor.UserControls.Import
             foreach (var iedViewModel in _viewModel.TreeDataItemsSource)
             {
                 // This is the reverse of the category mode move. It runs once at load through the
-                // initially checked radio button, while Children is still empty. Clearing first
-                // keeps the blocks from being listed twice.
+                // initially checked radio button, before any node exists, so LoadDataFromImport
+                // shows the blocks' checkboxes itself. Clearing first keeps the blocks from being
+                // listed twice.
                 iedViewModel.VisualChildren.Clear();
                 iedViewModel.ItemIsSelectedViewable = false;
                 foreach (var rcbViewModel in iedViewModel.Children)
