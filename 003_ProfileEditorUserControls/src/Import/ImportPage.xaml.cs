@@ -152,7 +152,7 @@ namespace ProfileEditor.UserControls.Import
                 };
                 match.ItemNewlyCreated += (sender, e) =>
                 {
-                    _worker.CreateNew(e.Leaf);
+                    CreateNew(e);
                     form.DialogResult = System.Windows.Forms.DialogResult.OK;
                 };
                 form.Text = _selectedLeaf.Name;
@@ -163,6 +163,55 @@ namespace ProfileEditor.UserControls.Import
             }
 
             ShowTree();
+        }
+
+        /// <summary>
+        /// As in ucImportMaster: a forced create, or an item that fails validation, goes through
+        /// the item's edit dialog; a cancelled dialog leaves the item unmatched.
+        /// </summary>
+        private void CreateNew(MatchMergeEventArgs e)
+        {
+            // The worker's dialog rows are reached through a node holding the item, as ucImportMatch makes.
+            System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(e.Leaf.Name) { Tag = e.Leaf.Data };
+            if ((!e.Force && _worker.ValidateNode(node)) || EditDialogSuccess(node))
+            {
+                _worker.CreateNew(e.Leaf);
+            }
+            else
+            {
+                _worker.UnMatch(e.Leaf);
+            }
+        }
+
+        /// <summary>
+        /// The edit dialogs of the item types an SCL import has: tags and device types.
+        /// </summary>
+        private bool EditDialogSuccess(System.Windows.Forms.TreeNode node)
+        {
+            switch (_worker.GetNodeType(node))
+            {
+                case ImportItemType.Tag:
+                    using (frmAddEditTagOld tagsDialog = new frmAddEditTagOld(_worker.GetRow<ProfileEditor.Data.Tags.TagRow>(node), _worker.ImportUnits))
+                    {
+                        if (tagsDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        {
+                            _worker.UpdateRow(node, tagsDialog.EditedTag);
+                            return true;
+                        }
+                    }
+                    break;
+                case ImportItemType.DeviceType:
+                    using (frmAddEditDeviceTypeSimple deviceTypeDialog = new frmAddEditDeviceTypeSimple(_worker.GetRow<ProfileEditor.Data.DeviceTypes.DeviceTypeRow>(node)))
+                    {
+                        if (deviceTypeDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        {
+                            _worker.UpdateRow(node, deviceTypeDialog._CurrentDeviceTypeRow);
+                            return true;
+                        }
+                    }
+                    break;
+            }
+            return false;
         }
         #endregion
 
