@@ -183,6 +183,16 @@ namespace ProfileEditor.Tests
             deviceType = GlobalVariables.dsDeviceTypes.DeviceType.Single();
             Assert.Equal(new[] { "1", "6", newTag.TagID }, deviceType.GetTagRows().Select(x => x.TagID).OrderBy(x => x == newTag.TagID).ThenBy(x => x));
             Assert.Contains(deviceType.GetDriverRows().Single().GetRealTimeTagRows(), x => x.TagID == newTag.TagID && x.Address == "LD0/MMXU1.Hz");
+
+            // The same data object in two logical devices, both new, is one new custom tag.
+            _worker.StartImport(TestFile("TwoFeeders.scd").FullName);
+            tree = _worker.GetImportTree(true);
+            foreach (string strPath in new[] { "Feeder", "Feeder\\FEED1/MMXU1\\MMXU1.TotVA", "Feeder\\FEED2/MMXU1\\MMXU1.TotVA" })
+            {
+                _worker.CreateNew(tree.NodeLookup["TwoFeeders.scd\\" + strPath]);
+            }
+            Assert.True(_worker.SaveImport());
+            Assert.Single(GlobalVariables.dsCustomTags.Tag, x => x.TagDisplayName == "MMXU1.TotVA");
         }
 
         [Fact]

@@ -510,11 +510,14 @@ namespace ProfileEditor.Business.ImportExport
             if (row == null)
             {
                 Tags.TagRow rowNew = item.GetResultRow<Tags.TagRow>();
-                if (rowNew.IsNull("TagID") || rowNew.TagID.Length == 0)
+                // One new tag per name: the same data object in another logical device gets the
+                // tag this save made for the first.
+                row = GlobalVariables.dsCustomTags.Tag.FirstOrDefault(x => x.RowState == DataRowState.Added && string.Equals(x.TagDisplayName, rowNew.TagDisplayName, StringComparison.OrdinalIgnoreCase));
+                if (row == null && (rowNew.IsNull("TagID") || rowNew.TagID.Length == 0))
                 {
                     rowNew.TagID = NextCustomTagID();
                 }
-                row = (Tags.TagRow)GlobalVariables.dsCustomTags.Tag.LoadDataRow(rowNew.ItemArray, false);
+                row = row ?? (Tags.TagRow)GlobalVariables.dsCustomTags.Tag.LoadDataRow(rowNew.ItemArray, false);
                 item._rowMatch = row;
                 item._bCreateNew = false;
                 item._bUserMatched = true;
