@@ -198,7 +198,7 @@ namespace ProfileEditor.Business.Legacy
                     using (DataSet oldProj = new Projects())
                     {
                         // The result of the read is ignored. If the read fails before anything
-                        // loads, the dataset has no Version row, so the upgrade below returns
+                        // loads, the dataset has no Version table, so the upgrade below returns
                         // false and the file is recorded as failed.
                         ReadProject(fileProj, oldProj, pFEM, cipher);
                         if (!UpgradeProject(oldProj, fileProj, pFEM, pDirectoryTo, cipher))

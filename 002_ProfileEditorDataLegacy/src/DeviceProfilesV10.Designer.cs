@@ -87,123 +87,6 @@ namespace ProfileEditor.Data.Legacy {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public VersionDataTable Version {
-            get {
-                return this.tableVersion;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public RealTimeTagsDataTable RealTimeTags {
-            get {
-                return this.tableRealTimeTags;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public RealTimeTagDataTable RealTimeTag {
-            get {
-                return this.tableRealTimeTag;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public OnBoardAlarmTagsDataTable OnBoardAlarmTags {
-            get {
-                return this.tableOnBoardAlarmTags;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public OnBoardAlarmTagDataTable OnBoardAlarmTag {
-            get {
-                return this.tableOnBoardAlarmTag;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ControlTagsDataTable ControlTags {
-            get {
-                return this.tableControlTags;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ControlTagDataTable ControlTag {
-            get {
-                return this.tableControlTag;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ResetTagsDataTable ResetTags {
-            get {
-                return this.tableResetTags;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ResetTagDataTable ResetTag {
-            get {
-                return this.tableResetTag;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public PCBasedAlarmTagsDataTable PCBasedAlarmTags {
-            get {
-                return this.tablePCBasedAlarmTags;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public PCBasedAlarmTagDataTable PCBasedAlarmTag {
-            get {
-                return this.tablePCBasedAlarmTag;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public TrendTagsDataTable TrendTags {
-            get {
-                return this.tableTrendTags;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public TrendTagDataTable TrendTag {
-            get {
-                return this.tableTrendTag;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(true)]
         [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
@@ -590,13 +473,6 @@ namespace ProfileEditor.Data.Legacy {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ProductVersionColumn {
-                get {
-                    return this.columnProductVersion;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1802,21 +1678,6 @@ namespace ProfileEditor.Data.Legacy {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProductVersion {
-                get {
-                    try {
-                        return ((string)(this[this.tableVersion.ProductVersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductVersion\' in table \'Version\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVersion.ProductVersionColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FileVersion {
                 get {
                     try {
@@ -1838,12 +1699,9 @@ namespace ProfileEditor.Data.Legacy {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class RealTimeTagsRow : global::System.Data.DataRow {
 
-            private RealTimeTagsDataTable tableRealTimeTags;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RealTimeTagsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRealTimeTags = ((RealTimeTagsDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1908,12 +1766,9 @@ namespace ProfileEditor.Data.Legacy {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class OnBoardAlarmTagsRow : global::System.Data.DataRow {
 
-            private OnBoardAlarmTagsDataTable tableOnBoardAlarmTags;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OnBoardAlarmTagsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableOnBoardAlarmTags = ((OnBoardAlarmTagsDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2008,12 +1863,9 @@ namespace ProfileEditor.Data.Legacy {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ControlTagsRow : global::System.Data.DataRow {
 
-            private ControlTagsDataTable tableControlTags;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ControlTagsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableControlTags = ((ControlTagsDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2078,12 +1930,9 @@ namespace ProfileEditor.Data.Legacy {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ResetTagsRow : global::System.Data.DataRow {
 
-            private ResetTagsDataTable tableResetTags;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ResetTagsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableResetTags = ((ResetTagsDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2148,12 +1997,9 @@ namespace ProfileEditor.Data.Legacy {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PCBasedAlarmTagsRow : global::System.Data.DataRow {
 
-            private PCBasedAlarmTagsDataTable tablePCBasedAlarmTags;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PCBasedAlarmTagsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tablePCBasedAlarmTags = ((PCBasedAlarmTagsDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2223,12 +2069,9 @@ namespace ProfileEditor.Data.Legacy {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class TrendTagsRow : global::System.Data.DataRow {
 
-            private TrendTagsDataTable tableTrendTags;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TrendTagsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableTrendTags = ((TrendTagsDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

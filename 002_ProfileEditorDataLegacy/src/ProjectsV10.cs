@@ -971,7 +971,9 @@ namespace ProfileEditor.Data.Legacy {
             public string Command {
                 get {
                     try {
-                        // A DBNull Command throws StrongTypingException. Call IsCommandNull first.
+                        // A DBNull Command throws StrongTypingException. This row has no
+                        // IsCommandNull helper, so callers cannot check for the null first through
+                        // this class.
                         return ((string)(this[this.tableResetTag.CommandColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -987,7 +989,8 @@ namespace ProfileEditor.Data.Legacy {
             public string TagID {
                 get {
                     try {
-                        // A DBNull TagID throws StrongTypingException. Call IsTagIDNull first.
+                        // A DBNull TagID throws StrongTypingException. No null-check helper is
+                        // declared on this row.
                         return ((string)(this[this.tableResetTag.TagIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -1015,21 +1018,6 @@ namespace ProfileEditor.Data.Legacy {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ResetTags_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableResetTag.ResetTags_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ResetTags_Id\' in table \'ResetTag\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableResetTag.ResetTags_IdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Overridden_Data_Type {
                 get {
                     if (this.IsOverridden_Data_TypeNull()) {
@@ -1045,73 +1033,13 @@ namespace ProfileEditor.Data.Legacy {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ResetTagsRow ResetTagsRow {
-                get {
-                    return ((ResetTagsRow)(this.GetParentRow(this.Table.ParentRelations["ResetTags_ResetTag"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ResetTags_ResetTag"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomizedTagDisplayNameNull() {
                 return this.IsNull(this.tableResetTag.CustomizedTagDisplayNameColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCustomizedTagDisplayNameNull() {
-                this[this.tableResetTag.CustomizedTagDisplayNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCommandNull() {
-                return this.IsNull(this.tableResetTag.CommandColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCommandNull() {
-                this[this.tableResetTag.CommandColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTagIDNull() {
-                return this.IsNull(this.tableResetTag.TagIDColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTagIDNull() {
-                this[this.tableResetTag.TagIDColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableResetTag.TypeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTypeNull() {
-                this[this.tableResetTag.TypeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsResetTags_IdNull() {
-                return this.IsNull(this.tableResetTag.ResetTags_IdColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetResetTags_IdNull() {
-                this[this.tableResetTag.ResetTags_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOverridden_Data_TypeNull() {
                 return this.IsNull(this.tableResetTag.Overridden_Data_TypeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetOverridden_Data_TypeNull() {
-                this[this.tableResetTag.Overridden_Data_TypeColumn] = global::System.Convert.DBNull;
             }
         }
     }

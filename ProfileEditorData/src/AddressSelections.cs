@@ -161,13 +161,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PriorityTypeRow this[int index] {
-                get {
-                    return ((PriorityTypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public PriorityTypeRow FindByid(int id) {
                 return ((PriorityTypeRow)(this.Rows.Find(new object[] {
                             id})));
@@ -201,11 +194,6 @@ namespace ProfileEditor.Data {
                                 this.columnid}, true));
                 this.columnid.AllowDBNull = false;
                 this.columnid.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public PriorityTypeRow NewPriorityTypeRow() {
-                return ((PriorityTypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -257,13 +245,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public ModuleTypeRow this[int index] {
-                get {
-                    return ((ModuleTypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public ModuleTypeRow FindByid(int id) {
                 return ((ModuleTypeRow)(this.Rows.Find(new object[] {
                             id})));
@@ -297,11 +278,6 @@ namespace ProfileEditor.Data {
                                 this.columnid}, true));
                 this.columnid.AllowDBNull = false;
                 this.columnid.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public ModuleTypeRow NewModuleTypeRow() {
-                return ((ModuleTypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -353,13 +329,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public RegisterTypeRow this[int index] {
-                get {
-                    return ((RegisterTypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public RegisterTypeRow FindByid(int id) {
                 return ((RegisterTypeRow)(this.Rows.Find(new object[] {
                             id})));
@@ -393,11 +362,6 @@ namespace ProfileEditor.Data {
                                 this.columnid}, true));
                 this.columnid.AllowDBNull = false;
                 this.columnid.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public RegisterTypeRow NewRegisterTypeRow() {
-                return ((RegisterTypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -449,13 +413,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public ControlOptionRow this[int index] {
-                get {
-                    return ((ControlOptionRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public ControlOptionRow FindByid(int id) {
                 return ((ControlOptionRow)(this.Rows.Find(new object[] {
                             id})));
@@ -489,11 +446,6 @@ namespace ProfileEditor.Data {
                                 this.columnid}, true));
                 this.columnid.AllowDBNull = false;
                 this.columnid.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public ControlOptionRow NewControlOptionRow() {
-                return ((ControlOptionRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -545,13 +497,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public ControlTypeRow this[int index] {
-                get {
-                    return ((ControlTypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public ControlTypeRow FindByid(int id) {
                 return ((ControlTypeRow)(this.Rows.Find(new object[] {
                             id})));
@@ -585,11 +530,6 @@ namespace ProfileEditor.Data {
                                 this.columnid}, true));
                 this.columnid.AllowDBNull = false;
                 this.columnid.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public ControlTypeRow NewControlTypeRow() {
-                return ((ControlTypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]

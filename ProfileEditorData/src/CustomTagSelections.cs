@@ -113,13 +113,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public DataTypeRow this[int index] {
-                get {
-                    return ((DataTypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 DataTypeDataTable cln = ((DataTypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -143,11 +136,6 @@ namespace ProfileEditor.Data {
                 base.Columns.Add(this.columnID);
                 this.columnName = new DataColumn("Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnName);
-            }
-
-            [DebuggerNonUserCode]
-            public DataTypeRow NewDataTypeRow() {
-                return ((DataTypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -191,13 +179,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public CitectFormatRow this[int index] {
-                get {
-                    return ((CitectFormatRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 CitectFormatDataTable cln = ((CitectFormatDataTable)(base.Clone()));
                 cln.InitVars();
@@ -221,11 +202,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public CitectFormatRow NewCitectFormatRow() {
-                return ((CitectFormatRow)(this.NewRow()));
-            }
-
-            [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new CitectFormatRow(builder);
             }
@@ -246,21 +222,6 @@ namespace ProfileEditor.Data {
             [DebuggerNonUserCode]
             internal DataTypeRow(DataRowBuilder rb) : base(rb) {
                 this.tableDataType = ((DataTypeDataTable)(this.Table));
-            }
-
-            [DebuggerNonUserCode]
-            public int ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableDataType.IDColumn]));
-                    }
-                    catch (InvalidCastException e) {
-                        throw new StrongTypingException("The value for column \'ID\' in table \'DataType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDataType.IDColumn] = value;
-                }
             }
 
             [DebuggerNonUserCode]

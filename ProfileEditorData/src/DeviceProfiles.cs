@@ -402,8 +402,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceProfile_IdColumn { get { return this.columnDeviceProfile_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public DeviceTypeRow this[int index] { get { return ((DeviceTypeRow)(this.Rows[index])); } }
-
             public DeviceTypeRow AddDeviceTypeRow(DeviceProfileRow parentDeviceProfileRowByDeviceProfile_DeviceType, string DeviceTypeDisplayName) {
                 DeviceTypeRow rowDeviceTypeRow = ((DeviceTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -465,8 +463,6 @@ namespace ProfileEditor.Data {
             public DataColumn ControlTags_IdColumn { get { return this.columnControlTags_Id; } }
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ControlTagsRow this[int index] { get { return ((ControlTagsRow)(this.Rows[index])); } }
 
             public ControlTagsRow AddControlTagsRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_ControlTags) {
                 ControlTagsRow rowControlTagsRow = ((ControlTagsRow)(this.NewRow()));
@@ -532,8 +528,6 @@ namespace ProfileEditor.Data {
             public DataColumn IsDeviceTypeTagColumn { get { return this.columnIsDeviceTypeTag; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ControlTagRow this[int index] { get { return ((ControlTagRow)(this.Rows[index])); } }
-
             public ControlTagRow AddControlTagRow(string TagID, string Type, ControlTagsRow parentControlTagsRowByControlTags_ControlTag, string TagIDOverride, bool IsDeviceTypeTag) {
                 ControlTagRow rowControlTagRow = ((ControlTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -598,8 +592,6 @@ namespace ProfileEditor.Data {
             public DataColumn OnBoardAlarmTags_IdColumn { get { return this.columnOnBoardAlarmTags_Id; } }
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public OnBoardAlarmTagsRow this[int index] { get { return ((OnBoardAlarmTagsRow)(this.Rows[index])); } }
 
             public OnBoardAlarmTagsRow AddOnBoardAlarmTagsRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_OnBoardAlarmTags) {
                 OnBoardAlarmTagsRow rowOnBoardAlarmTagsRow = ((OnBoardAlarmTagsRow)(this.NewRow()));
@@ -672,8 +664,6 @@ namespace ProfileEditor.Data {
             public DataColumn IsDeviceTypeTagColumn { get { return this.columnIsDeviceTypeTag; } }
             public DataColumn AlarmTypeOverrideColumn { get { return this.columnAlarmTypeOverride; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public OnBoardAlarmTagRow this[int index] { get { return ((OnBoardAlarmTagRow)(this.Rows[index])); } }
 
             public OnBoardAlarmTagRow AddOnBoardAlarmTagRow(string TagID, string Type, bool HasWaveform, string On_String, string Off_String, OnBoardAlarmTagsRow parentOnBoardAlarmTagsRowByOnBoardAlarmTags_OnBoardAlarmTag, string TagIDOverride, bool IsDeviceTypeTag, int AlarmTypeOverride) {
                 OnBoardAlarmTagRow rowOnBoardAlarmTagRow = ((OnBoardAlarmTagRow)(this.NewRow()));
@@ -756,8 +746,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public RealTimeTagsRow this[int index] { get { return ((RealTimeTagsRow)(this.Rows[index])); } }
-
             public RealTimeTagsRow AddRealTimeTagsRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_RealTimeTags) {
                 RealTimeTagsRow rowRealTimeTagsRow = ((RealTimeTagsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -823,8 +811,6 @@ namespace ProfileEditor.Data {
             public DataColumn IsDeviceTypeTagColumn { get { return this.columnIsDeviceTypeTag; } }
             public DataColumn RealTimeTag_IdColumn { get { return this.columnRealTimeTag_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public RealTimeTagRow this[int index] { get { return ((RealTimeTagRow)(this.Rows[index])); } }
 
             public RealTimeTagRow AddRealTimeTagRow(string TagID, string Type, RealTimeTagsRow parentRealTimeTagsRowByRealTimeTags_RealTimeTag, string TagIDOverride, bool IsDeviceTypeTag) {
                 RealTimeTagRow rowRealTimeTagRow = ((RealTimeTagRow)(this.NewRow()));
@@ -904,8 +890,6 @@ namespace ProfileEditor.Data {
             public DataColumn RealTimeTag_IdColumn { get { return this.columnRealTimeTag_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public PCBasedAlarmTagRow this[int index] { get { return ((PCBasedAlarmTagRow)(this.Rows[index])); } }
-
             public PCBasedAlarmTagRow AddPCBasedAlarmTagRow(RealTimeTagRow parentRealTimeTagRowByRealTimeTag_PCBasedAlarmTag, string On_String, string Off_String, int AlarmTypeOverride) {
                 PCBasedAlarmTagRow rowPCBasedAlarmTagRow = ((PCBasedAlarmTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -967,8 +951,6 @@ namespace ProfileEditor.Data {
             public DataColumn RealTimeTag_IdColumn { get { return this.columnRealTimeTag_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public TrendTagRow this[int index] { get { return ((TrendTagRow)(this.Rows[index])); } }
-
             public TrendTagRow AddTrendTagRow(RealTimeTagRow parentRealTimeTagRowByRealTimeTag_TrendTag, string TrendTypes) {
                 TrendTagRow rowTrendTagRow = ((TrendTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1021,8 +1003,6 @@ namespace ProfileEditor.Data {
             public DataColumn ResetTags_IdColumn { get { return this.columnResetTags_Id; } }
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ResetTagsRow this[int index] { get { return ((ResetTagsRow)(this.Rows[index])); } }
 
             public ResetTagsRow AddResetTagsRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_ResetTags) {
                 ResetTagsRow rowResetTagsRow = ((ResetTagsRow)(this.NewRow()));
@@ -1087,8 +1067,6 @@ namespace ProfileEditor.Data {
             public DataColumn TagIDOverrideColumn { get { return this.columnTagIDOverride; } }
             public DataColumn IsDeviceTypeTagColumn { get { return this.columnIsDeviceTypeTag; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ResetTagRow this[int index] { get { return ((ResetTagRow)(this.Rows[index])); } }
 
             public ResetTagRow AddResetTagRow(string TagID, string Type, ResetTagsRow parentResetTagsRowByResetTags_ResetTag, string TagIDOverride, bool IsDeviceTypeTag) {
                 ResetTagRow rowResetTagRow = ((ResetTagRow)(this.NewRow()));
@@ -1157,8 +1135,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public DriverRow this[int index] { get { return ((DriverRow)(this.Rows[index])); } }
-
             public DriverRow AddDriverRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_Driver, string Name) {
                 DriverRow rowDriverRow = ((DriverRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1226,8 +1202,6 @@ namespace ProfileEditor.Data {
             public DataColumn SourceColumn { get { return this.columnSource; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ParameterRow this[int index] { get { return ((ParameterRow)(this.Rows[index])); } }
 
             public ParameterRow AddParameterRow(DriverRow parentDriverRowByDriver_Parameter, string Name, string Value, bool UserDefined, string Source) {
                 ParameterRow rowParameterRow = ((ParameterRow)(this.NewRow()));
@@ -1372,11 +1346,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableVersion.FileVersionColumn] = value; }
             }
 
-            public DeviceProfileRow DeviceProfileRow {
-                get { return ((DeviceProfileRow)(this.GetParentRow(this.Table.ParentRelations["DeviceProfile_Version"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceProfile_Version"]); }
-            }
-
         }
 
         public partial class DeviceTypeRow : DataRow {
@@ -1394,13 +1363,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'DeviceTypeDisplayName\' in table \'DeviceType\' is DBNull.", e); }
                 }
                 set { this[this.tableDeviceType.DeviceTypeDisplayNameColumn] = value; }
-            }
-
-            public int DeviceType_Id {
-                get {
-                    return ((int)(this[this.tableDeviceType.DeviceType_IdColumn]));
-                }
-                set { this[this.tableDeviceType.DeviceType_IdColumn] = value; }
             }
 
             public DeviceProfileRow DeviceProfileRow {
@@ -1437,18 +1399,8 @@ namespace ProfileEditor.Data {
 
         public partial class ControlTagsRow : DataRow {
 
-            private ControlTagsDataTable tableControlTags;
-
             internal ControlTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableControlTags = ((ControlTagsDataTable)(this.Table));
-            }
-
-            public int ControlTags_Id {
-                get {
-                    return ((int)(this[this.tableControlTags.ControlTags_IdColumn]));
-                }
-                set { this[this.tableControlTags.ControlTags_IdColumn] = value; }
             }
 
             public DeviceTypeRow DeviceTypeRow {
@@ -1513,18 +1465,8 @@ namespace ProfileEditor.Data {
 
         public partial class OnBoardAlarmTagsRow : DataRow {
 
-            private OnBoardAlarmTagsDataTable tableOnBoardAlarmTags;
-
             internal OnBoardAlarmTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableOnBoardAlarmTags = ((OnBoardAlarmTagsDataTable)(this.Table));
-            }
-
-            public int OnBoardAlarmTags_Id {
-                get {
-                    return ((int)(this[this.tableOnBoardAlarmTags.OnBoardAlarmTags_IdColumn]));
-                }
-                set { this[this.tableOnBoardAlarmTags.OnBoardAlarmTags_IdColumn] = value; }
             }
 
             public DeviceTypeRow DeviceTypeRow {
@@ -1621,18 +1563,8 @@ namespace ProfileEditor.Data {
 
         public partial class RealTimeTagsRow : DataRow {
 
-            private RealTimeTagsDataTable tableRealTimeTags;
-
             internal RealTimeTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRealTimeTags = ((RealTimeTagsDataTable)(this.Table));
-            }
-
-            public int RealTimeTags_Id {
-                get {
-                    return ((int)(this[this.tableRealTimeTags.RealTimeTags_IdColumn]));
-                }
-                set { this[this.tableRealTimeTags.RealTimeTags_IdColumn] = value; }
             }
 
             public DeviceTypeRow DeviceTypeRow {
@@ -1686,13 +1618,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'IsDeviceTypeTag\' in table \'RealTimeTag\' is DBNull.", e); }
                 }
                 set { this[this.tableRealTimeTag.IsDeviceTypeTagColumn] = value; }
-            }
-
-            public int RealTimeTag_Id {
-                get {
-                    return ((int)(this[this.tableRealTimeTag.RealTimeTag_IdColumn]));
-                }
-                set { this[this.tableRealTimeTag.RealTimeTag_IdColumn] = value; }
             }
 
             public RealTimeTagsRow RealTimeTagsRow {
@@ -1778,18 +1703,8 @@ namespace ProfileEditor.Data {
 
         public partial class ResetTagsRow : DataRow {
 
-            private ResetTagsDataTable tableResetTags;
-
             internal ResetTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableResetTags = ((ResetTagsDataTable)(this.Table));
-            }
-
-            public int ResetTags_Id {
-                get {
-                    return ((int)(this[this.tableResetTags.ResetTags_IdColumn]));
-                }
-                set { this[this.tableResetTags.ResetTags_IdColumn] = value; }
             }
 
             public DeviceTypeRow DeviceTypeRow {
@@ -1869,18 +1784,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableDriver.NameColumn] = value; }
             }
 
-            public int Driver_Id {
-                get {
-                    return ((int)(this[this.tableDriver.Driver_IdColumn]));
-                }
-                set { this[this.tableDriver.Driver_IdColumn] = value; }
-            }
-
-            public DeviceTypeRow DeviceTypeRow {
-                get { return ((DeviceTypeRow)(this.GetParentRow(this.Table.ParentRelations["DeviceType_Driver"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceType_Driver"]); }
-            }
-
             public ParameterRow[] GetParameterRows() {
                 if ((this.Table.ChildRelations["Driver_Parameter"] == null)) { return new ParameterRow[0]; }
                 else { return ((ParameterRow[])(base.GetChildRows(this.Table.ChildRelations["Driver_Parameter"]))); }
@@ -1927,11 +1830,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Source\' in table \'Parameter\' is DBNull.", e); }
                 }
                 set { this[this.tableParameter.SourceColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_Parameter"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_Parameter"]); }
             }
 
         }

@@ -209,11 +209,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public CategoriesRow NewCategoriesRow() {
-                return ((CategoriesRow)(this.NewRow()));
-            }
-
-            [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new CategoriesRow(builder);
             }
@@ -333,11 +328,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public CategoryRow NewCategoryRow() {
-                return ((CategoryRow)(this.NewRow()));
-            }
-
-            [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new CategoryRow(builder);
             }
@@ -423,11 +413,6 @@ namespace ProfileEditor.Data {
                 this.columnSubcategories_Id.AutoIncrement = true;
                 this.columnSubcategories_Id.AllowDBNull = false;
                 this.columnSubcategories_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public SubcategoriesRow NewSubcategoriesRow() {
-                return ((SubcategoriesRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -550,11 +535,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public SubcategoryRow NewSubcategoryRow() {
-                return ((SubcategoryRow)(this.NewRow()));
-            }
-
-            [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new SubcategoryRow(builder);
             }
@@ -575,31 +555,8 @@ namespace ProfileEditor.Data {
         ///</summary>
         public partial class CategoriesRow : DataRow {
 
-            private CategoriesDataTable tableCategories;
-
             [DebuggerNonUserCode]
             internal CategoriesRow(DataRowBuilder rb) : base(rb) {
-                this.tableCategories = ((CategoriesDataTable)(this.Table));
-            }
-
-            [DebuggerNonUserCode]
-            public int Categories_Id {
-                get {
-                    return ((int)(this[this.tableCategories.Categories_IdColumn]));
-                }
-                set {
-                    this[this.tableCategories.Categories_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public CategoryRow[] GetCategoryRows() {
-                if ((this.Table.ChildRelations["Categories_Category"] == null)) {
-                    return new CategoryRow[0];
-                }
-                else {
-                    return ((CategoryRow[])(base.GetChildRows(this.Table.ChildRelations["Categories_Category"])));
-                }
             }
         }
 
@@ -674,16 +631,6 @@ namespace ProfileEditor.Data {
                     this[this.tableCategory.Categories_IdColumn] = value;
                 }
             }
-
-            [DebuggerNonUserCode]
-            public CategoriesRow CategoriesRow {
-                get {
-                    return ((CategoriesRow)(this.GetParentRow(this.Table.ParentRelations["Categories_Category"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Categories_Category"]);
-                }
-            }
         }
 
         /// <summary>
@@ -691,31 +638,8 @@ namespace ProfileEditor.Data {
         ///</summary>
         public partial class SubcategoriesRow : DataRow {
 
-            private SubcategoriesDataTable tableSubcategories;
-
             [DebuggerNonUserCode]
             internal SubcategoriesRow(DataRowBuilder rb) : base(rb) {
-                this.tableSubcategories = ((SubcategoriesDataTable)(this.Table));
-            }
-
-            [DebuggerNonUserCode]
-            public int Subcategories_Id {
-                get {
-                    return ((int)(this[this.tableSubcategories.Subcategories_IdColumn]));
-                }
-                set {
-                    this[this.tableSubcategories.Subcategories_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public SubcategoryRow[] GetSubcategoryRows() {
-                if ((this.Table.ChildRelations["Subcategories_Subcategory"] == null)) {
-                    return new SubcategoryRow[0];
-                }
-                else {
-                    return ((SubcategoryRow[])(base.GetChildRows(this.Table.ChildRelations["Subcategories_Subcategory"])));
-                }
             }
         }
 
@@ -788,16 +712,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tableSubcategory.Subcategories_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public SubcategoriesRow SubcategoriesRow {
-                get {
-                    return ((SubcategoriesRow)(this.GetParentRow(this.Table.ParentRelations["Subcategories_Subcategory"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Subcategories_Subcategory"]);
                 }
             }
         }

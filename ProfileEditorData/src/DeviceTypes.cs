@@ -319,8 +319,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public VersionRow this[int index] { get { return ((VersionRow)(this.Rows[index])); } }
-
             public VersionRow AddVersionRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_Version, string ProductVersion, string FileVersion) {
                 VersionRow rowVersionRow = ((VersionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -379,8 +377,6 @@ namespace ProfileEditor.Data {
             public DataColumn TypeColumn { get { return this.columnType; } }
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public TagRow this[int index] { get { return ((TagRow)(this.Rows[index])); } }
 
             public TagRow AddTagRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_Tag, string TagID, string Type) {
                 TagRow rowTagRow = ((TagRow)(this.NewRow()));
@@ -444,8 +440,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public DriverRow this[int index] { get { return ((DriverRow)(this.Rows[index])); } }
 
             public DriverRow AddDriverRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_Driver, string DriverName, bool Custom, bool Locked) {
                 DriverRow rowDriverRow = ((DriverRow)(this.NewRow()));
@@ -526,8 +520,6 @@ namespace ProfileEditor.Data {
             public DataColumn NormallyClosedColumn { get { return this.columnNormallyClosed; } }
             public DataColumn Overridden_Data_TypeColumn { get { return this.columnOverridden_Data_Type; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ControlTagRow this[int index] { get { return ((ControlTagRow)(this.Rows[index])); } }
 
             public ControlTagRow AddControlTagRow(string OnCommand, string OffCommand, string TagID, string Type, DriverRow parentDriverRowByDriver_ControlTag, bool NormallyClosed, string Overridden_Data_Type) {
                 ControlTagRow rowControlTagRow = ((ControlTagRow)(this.NewRow()));
@@ -620,8 +612,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public OnBoardAlarmTagRow this[int index] { get { return ((OnBoardAlarmTagRow)(this.Rows[index])); } }
-
             public OnBoardAlarmTagRow AddOnBoardAlarmTagRow(string Address, string TagID, string Type, DriverRow parentDriverRowByDriver_OnBoardAlarmTag) {
                 OnBoardAlarmTagRow rowOnBoardAlarmTagRow = ((OnBoardAlarmTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -712,8 +702,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeadbandColumn { get { return this.columnDeadband; } }
             public DataColumn Overridden_Data_TypeColumn { get { return this.columnOverridden_Data_Type; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public RealTimeTagRow this[int index] { get { return ((RealTimeTagRow)(this.Rows[index])); } }
 
             public RealTimeTagRow AddRealTimeTagRow(string Address, string TagID, string Type, DriverRow parentDriverRowByDriver_RealTimeTag, string Eng_Full, string Eng_Zero, string Raw_Full, string Raw_Zero, string Deadband, string Overridden_Data_Type) {
                 RealTimeTagRow rowRealTimeTagRow = ((RealTimeTagRow)(this.NewRow()));
@@ -820,8 +808,6 @@ namespace ProfileEditor.Data {
             public DataColumn Overridden_Data_TypeColumn { get { return this.columnOverridden_Data_Type; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ResetTagRow this[int index] { get { return ((ResetTagRow)(this.Rows[index])); } }
-
             public ResetTagRow AddResetTagRow(string Command, string TagID, string Type, DriverRow parentDriverRowByDriver_ResetTag, string Overridden_Data_Type) {
                 ResetTagRow rowResetTagRow = ((ResetTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -902,8 +888,6 @@ namespace ProfileEditor.Data {
             public DataColumn TypeColumn { get { return this.columnType; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public InvalidTagRow this[int index] { get { return ((InvalidTagRow)(this.Rows[index])); } }
 
             public InvalidTagRow AddInvalidTagRow(string TagID, string Type, DriverRow parentDriverRowByDriver_InvalidTag) {
                 InvalidTagRow rowInvalidTagRow = ((InvalidTagRow)(this.NewRow()));
@@ -986,8 +970,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public FunctionalAddressingRow this[int index] { get { return ((FunctionalAddressingRow)(this.Rows[index])); } }
-
             public FunctionalAddressingRow AddFunctionalAddressingRow(DriverRow parentDriverRowByDriver_FunctionalAddressing, string TagID, string Type, string Option, string CodeBody, string ReturnStatement, string VariablesUsed) {
                 FunctionalAddressingRow rowFunctionalAddressingRow = ((FunctionalAddressingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1067,8 +1049,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ParametersRow this[int index] { get { return ((ParametersRow)(this.Rows[index])); } }
-
             public ParametersRow AddParametersRow(DriverRow parentDriverRowByDriver_Parameters, string Name, string Value, bool UserDefined, string Source) {
                 ParametersRow rowParametersRow = ((ParametersRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1138,8 +1118,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public DriverParamRow this[int index] { get { return ((DriverParamRow)(this.Rows[index])); } }
-
             public DriverParamRow AddDriverParamRow(DriverRow parentDriverRowByDriver_DriverParam, string Section, string Name, string Value) {
                 DriverParamRow rowDriverParamRow = ((DriverParamRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1208,8 +1186,6 @@ namespace ProfileEditor.Data {
             public DataColumn HelpTextColumn { get { return this.columnHelpText; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public VariablesRow this[int index] { get { return ((VariablesRow)(this.Rows[index])); } }
 
             public VariablesRow AddVariablesRow(DriverRow parentDriverRowByDriver_Variables, string Name, string Description, string ValRegEx, string TestValue, string HelpText) {
                 VariablesRow rowVariablesRow = ((VariablesRow)(this.NewRow()));
@@ -1369,11 +1345,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'FileVersion\' in table \'Version\' is DBNull.", e); }
                 }
                 set { this[this.tableVersion.FileVersionColumn] = value; }
-            }
-
-            public DeviceTypeRow DeviceTypeRow {
-                get { return ((DeviceTypeRow)(this.GetParentRow(this.Table.ParentRelations["DeviceType_Version"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceType_Version"]); }
             }
 
         }
@@ -1559,21 +1530,12 @@ namespace ProfileEditor.Data {
                 set { this[this.tableControlTag.Overridden_Data_TypeColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_ControlTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_ControlTag"]); }
-            }
-
             public bool IsNormallyClosedNull() {
                 return this.IsNull(this.tableControlTag.NormallyClosedColumn);
             }
 
             public void SetNormallyClosedNull() {
                 this[this.tableControlTag.NormallyClosedColumn] = Convert.DBNull;
-            }
-
-            public bool IsOverridden_Data_TypeNull() {
-                return this.IsNull(this.tableControlTag.Overridden_Data_TypeColumn);
             }
 
             public void SetOverridden_Data_TypeNull() {
@@ -1613,11 +1575,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Type\' in table \'OnBoardAlarmTag\' is DBNull.", e); }
                 }
                 set { this[this.tableOnBoardAlarmTag.TypeColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_OnBoardAlarmTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_OnBoardAlarmTag"]); }
             }
 
         }
@@ -1703,53 +1660,24 @@ namespace ProfileEditor.Data {
                 set { this[this.tableRealTimeTag.Overridden_Data_TypeColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_RealTimeTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_RealTimeTag"]); }
-            }
-
-            public bool IsEng_FullNull() {
-                return this.IsNull(this.tableRealTimeTag.Eng_FullColumn);
-            }
-
             public void SetEng_FullNull() {
                 this[this.tableRealTimeTag.Eng_FullColumn] = Convert.DBNull;
-            }
-
-            public bool IsEng_ZeroNull() {
-                return this.IsNull(this.tableRealTimeTag.Eng_ZeroColumn);
             }
 
             public void SetEng_ZeroNull() {
                 this[this.tableRealTimeTag.Eng_ZeroColumn] = Convert.DBNull;
             }
 
-            public bool IsRaw_FullNull() {
-                return this.IsNull(this.tableRealTimeTag.Raw_FullColumn);
-            }
-
             public void SetRaw_FullNull() {
                 this[this.tableRealTimeTag.Raw_FullColumn] = Convert.DBNull;
-            }
-
-            public bool IsRaw_ZeroNull() {
-                return this.IsNull(this.tableRealTimeTag.Raw_ZeroColumn);
             }
 
             public void SetRaw_ZeroNull() {
                 this[this.tableRealTimeTag.Raw_ZeroColumn] = Convert.DBNull;
             }
 
-            public bool IsDeadbandNull() {
-                return this.IsNull(this.tableRealTimeTag.DeadbandColumn);
-            }
-
             public void SetDeadbandNull() {
                 this[this.tableRealTimeTag.DeadbandColumn] = Convert.DBNull;
-            }
-
-            public bool IsOverridden_Data_TypeNull() {
-                return this.IsNull(this.tableRealTimeTag.Overridden_Data_TypeColumn);
             }
 
             public void SetOverridden_Data_TypeNull() {
@@ -1799,15 +1727,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableResetTag.Overridden_Data_TypeColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_ResetTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_ResetTag"]); }
-            }
-
-            public bool IsOverridden_Data_TypeNull() {
-                return this.IsNull(this.tableResetTag.Overridden_Data_TypeColumn);
-            }
-
             public void SetOverridden_Data_TypeNull() {
                 this[this.tableResetTag.Overridden_Data_TypeColumn] = Convert.DBNull;
             }
@@ -1837,11 +1756,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Type\' in table \'InvalidTag\' is DBNull.", e); }
                 }
                 set { this[this.tableInvalidTag.TypeColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_InvalidTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_InvalidTag"]); }
             }
 
         }
@@ -1903,11 +1817,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableFunctionalAddressing.VariablesUsedColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_FunctionalAddressing"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_FunctionalAddressing"]); }
-            }
-
         }
 
         public partial class ParametersRow : DataRow {
@@ -1951,11 +1860,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableParameters.SourceColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_Parameters"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_Parameters"]); }
-            }
-
         }
 
         public partial class DriverParamRow : DataRow {
@@ -1989,11 +1893,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Value\' in table \'DriverParam\' is DBNull.", e); }
                 }
                 set { this[this.tableDriverParam.ValueColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_DriverParam"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_DriverParam"]); }
             }
 
         }
@@ -2045,11 +1944,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'HelpText\' in table \'Variables\' is DBNull.", e); }
                 }
                 set { this[this.tableVariables.HelpTextColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_Variables"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_Variables"]); }
             }
 
         }

@@ -113,13 +113,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public DriverRow this[int index] {
-                get {
-                    return ((DriverRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public DriverRow FindByName(string Name) {
                 return ((DriverRow)(this.Rows.Find(new object[] {
                             Name})));
@@ -159,11 +152,6 @@ namespace ProfileEditor.Data {
                                 this.columnName}, true));
                 this.columnName.AllowDBNull = false;
                 this.columnName.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public DriverRow NewDriverRow() {
-                return ((DriverRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]

@@ -42,13 +42,6 @@ namespace ProfileEditor.Data {
         }
 
         [DebuggerNonUserCode]
-        public SetupOptionDataTable SetupOption {
-            get {
-                return this.tableSetupOption;
-            }
-        }
-
-        [DebuggerNonUserCode]
         public GroupTypesDataTable GroupTypes {
             get {
                 return this.tableGroupTypes;
@@ -56,30 +49,9 @@ namespace ProfileEditor.Data {
         }
 
         [DebuggerNonUserCode]
-        public GroupTypeDataTable GroupType {
-            get {
-                return this.tableGroupType;
-            }
-        }
-
-        [DebuggerNonUserCode]
-        public PropertiesDataTable Properties {
-            get {
-                return this.tableProperties;
-            }
-        }
-
-        [DebuggerNonUserCode]
         public PropertyDataTable Property {
             get {
                 return this.tableProperty;
-            }
-        }
-
-        [DebuggerNonUserCode]
-        public SelectionsDataTable Selections {
-            get {
-                return this.tableSelections;
             }
         }
 
@@ -308,13 +280,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public SetupOptionsRow this[int index] {
-                get {
-                    return ((SetupOptionsRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 SetupOptionsDataTable cln = ((SetupOptionsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -341,11 +306,6 @@ namespace ProfileEditor.Data {
                 this.columnSetupOptions_Id.AutoIncrement = true;
                 this.columnSetupOptions_Id.AllowDBNull = false;
                 this.columnSetupOptions_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public SetupOptionsRow NewSetupOptionsRow() {
-                return ((SetupOptionsRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -429,13 +389,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public SetupOptionRow this[int index] {
-                get {
-                    return ((SetupOptionRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 SetupOptionDataTable cln = ((SetupOptionDataTable)(base.Clone()));
                 cln.InitVars();
@@ -474,11 +427,6 @@ namespace ProfileEditor.Data {
                 this.columnSetupOption_Id.AutoIncrement = true;
                 this.columnSetupOption_Id.AllowDBNull = false;
                 this.columnSetupOption_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public SetupOptionRow NewSetupOptionRow() {
-                return ((SetupOptionRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -530,13 +478,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public GroupTypesRow this[int index] {
-                get {
-                    return ((GroupTypesRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 GroupTypesDataTable cln = ((GroupTypesDataTable)(base.Clone()));
                 cln.InitVars();
@@ -563,11 +504,6 @@ namespace ProfileEditor.Data {
                 this.columnGroupTypes_Id.AutoIncrement = true;
                 this.columnGroupTypes_Id.AllowDBNull = false;
                 this.columnGroupTypes_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public GroupTypesRow NewGroupTypesRow() {
-                return ((GroupTypesRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -635,13 +571,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public GroupTypeRow this[int index] {
-                get {
-                    return ((GroupTypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 GroupTypeDataTable cln = ((GroupTypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -674,11 +603,6 @@ namespace ProfileEditor.Data {
                 this.columnGroupType_Id.AutoIncrement = true;
                 this.columnGroupType_Id.AllowDBNull = false;
                 this.columnGroupType_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public GroupTypeRow NewGroupTypeRow() {
-                return ((GroupTypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -730,13 +654,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PropertiesRow this[int index] {
-                get {
-                    return ((PropertiesRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 PropertiesDataTable cln = ((PropertiesDataTable)(base.Clone()));
                 cln.InitVars();
@@ -763,11 +680,6 @@ namespace ProfileEditor.Data {
                 this.columnProperties_Id.AutoIncrement = true;
                 this.columnProperties_Id.AllowDBNull = false;
                 this.columnProperties_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public PropertiesRow NewPropertiesRow() {
-                return ((PropertiesRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -891,13 +803,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PropertyRow this[int index] {
-                get {
-                    return ((PropertyRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 PropertyDataTable cln = ((PropertyDataTable)(base.Clone()));
                 cln.InitVars();
@@ -954,11 +859,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PropertyRow NewPropertyRow() {
-                return ((PropertyRow)(this.NewRow()));
-            }
-
-            [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new PropertyRow(builder);
             }
@@ -1007,13 +907,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public SelectionsRow this[int index] {
-                get {
-                    return ((SelectionsRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 SelectionsDataTable cln = ((SelectionsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1040,11 +933,6 @@ namespace ProfileEditor.Data {
                 this.columnSelections_Id.AutoIncrement = true;
                 this.columnSelections_Id.AllowDBNull = false;
                 this.columnSelections_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public SelectionsRow NewSelectionsRow() {
-                return ((SelectionsRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -1096,13 +984,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public SelectionRow this[int index] {
-                get {
-                    return ((SelectionRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 SelectionDataTable cln = ((SelectionDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1126,11 +1007,6 @@ namespace ProfileEditor.Data {
                 base.Columns.Add(this.columnValue);
                 this.columnSelections_Id = new DataColumn("Selections_Id", typeof(int), null, MappingType.Hidden);
                 base.Columns.Add(this.columnSelections_Id);
-            }
-
-            [DebuggerNonUserCode]
-            public SelectionRow NewSelectionRow() {
-                return ((SelectionRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -1168,16 +1044,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tableSetupOptions.Functionality_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public int SetupOptions_Id {
-                get {
-                    return ((int)(this[this.tableSetupOptions.SetupOptions_IdColumn]));
-                }
-                set {
-                    this[this.tableSetupOptions.SetupOptions_IdColumn] = value;
                 }
             }
 
@@ -1275,16 +1141,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public SetupOptionsRow SetupOptionsRow {
-                get {
-                    return ((SetupOptionsRow)(this.GetParentRow(this.Table.ParentRelations["SetupOptions_SetupOption"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SetupOptions_SetupOption"]);
-                }
-            }
-
-            [DebuggerNonUserCode]
             public GroupTypesRow[] GetGroupTypesRows() {
                 if ((this.Table.ChildRelations["SetupOption_GroupTypes"] == null)) {
                     return new GroupTypesRow[0];
@@ -1300,31 +1156,8 @@ namespace ProfileEditor.Data {
         ///</summary>
         public partial class GroupTypesRow : DataRow {
 
-            private GroupTypesDataTable tableGroupTypes;
-
             [DebuggerNonUserCode]
             internal GroupTypesRow(DataRowBuilder rb) : base(rb) {
-                this.tableGroupTypes = ((GroupTypesDataTable)(this.Table));
-            }
-
-            [DebuggerNonUserCode]
-            public int GroupTypes_Id {
-                get {
-                    return ((int)(this[this.tableGroupTypes.GroupTypes_IdColumn]));
-                }
-                set {
-                    this[this.tableGroupTypes.GroupTypes_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public SetupOptionRow SetupOptionRow {
-                get {
-                    return ((SetupOptionRow)(this.GetParentRow(this.Table.ParentRelations["SetupOption_GroupTypes"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SetupOption_GroupTypes"]);
-                }
             }
 
             [DebuggerNonUserCode]
@@ -1381,26 +1214,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public int GroupType_Id {
-                get {
-                    return ((int)(this[this.tableGroupType.GroupType_IdColumn]));
-                }
-                set {
-                    this[this.tableGroupType.GroupType_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public GroupTypesRow GroupTypesRow {
-                get {
-                    return ((GroupTypesRow)(this.GetParentRow(this.Table.ParentRelations["GroupTypes_GroupType"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["GroupTypes_GroupType"]);
-                }
-            }
-
-            [DebuggerNonUserCode]
             public PropertiesRow[] GetPropertiesRows() {
                 if ((this.Table.ChildRelations["GroupType_Properties"] == null)) {
                     return new PropertiesRow[0];
@@ -1430,16 +1243,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tableProperties.Properties_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public GroupTypeRow GroupTypeRow {
-                get {
-                    return ((GroupTypeRow)(this.GetParentRow(this.Table.ParentRelations["GroupType_Properties"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["GroupType_Properties"]);
                 }
             }
 
@@ -1602,26 +1405,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public int Property_Id {
-                get {
-                    return ((int)(this[this.tableProperty.Property_IdColumn]));
-                }
-                set {
-                    this[this.tableProperty.Property_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public PropertiesRow PropertiesRow {
-                get {
-                    return ((PropertiesRow)(this.GetParentRow(this.Table.ParentRelations["Properties_Property"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Properties_Property"]);
-                }
-            }
-
-            [DebuggerNonUserCode]
             public SelectionsRow[] GetSelectionsRows() {
                 if ((this.Table.ChildRelations["Property_Selections"] == null)) {
                     return new SelectionsRow[0];
@@ -1637,31 +1420,8 @@ namespace ProfileEditor.Data {
         ///</summary>
         public partial class SelectionsRow : DataRow {
 
-            private SelectionsDataTable tableSelections;
-
             [DebuggerNonUserCode]
             internal SelectionsRow(DataRowBuilder rb) : base(rb) {
-                this.tableSelections = ((SelectionsDataTable)(this.Table));
-            }
-
-            [DebuggerNonUserCode]
-            public int Selections_Id {
-                get {
-                    return ((int)(this[this.tableSelections.Selections_IdColumn]));
-                }
-                set {
-                    this[this.tableSelections.Selections_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public PropertyRow PropertyRow {
-                get {
-                    return ((PropertyRow)(this.GetParentRow(this.Table.ParentRelations["Property_Selections"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Property_Selections"]);
-                }
             }
 
             [DebuggerNonUserCode]
@@ -1699,16 +1459,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tableSelection.ValueColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public SelectionsRow SelectionsRow {
-                get {
-                    return ((SelectionsRow)(this.GetParentRow(this.Table.ParentRelations["Selections_Selection"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Selections_Selection"]);
                 }
             }
         }

@@ -129,13 +129,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public GroupTagRow this[int index] {
-                get {
-                    return ((GroupTagRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public GroupTagRow AddGroupTagRow(string TagID, string TagOverrideID, string Type, string GroupName, bool PCBased, bool Trend) {
                 GroupTagRow rowGroupTagRow = ((GroupTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -186,11 +179,6 @@ namespace ProfileEditor.Data {
                 base.Columns.Add(this.columnPCBased);
                 this.columnTrend = new DataColumn("Trend", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnTrend);
-            }
-
-            [DebuggerNonUserCode]
-            public GroupTagRow NewGroupTagRow() {
-                return ((GroupTagRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]

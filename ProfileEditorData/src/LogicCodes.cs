@@ -249,13 +249,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public Logic_CodeRow this[int index] {
-                get {
-                    return ((Logic_CodeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public Logic_CodeRow FindByLogic_Code_ID(int Logic_Code_ID) {
                 return ((Logic_CodeRow)(this.Rows.Find(new object[] {
                             Logic_Code_ID})));
@@ -337,11 +330,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public Logic_CodeRow NewLogic_CodeRow() {
-                return ((Logic_CodeRow)(this.NewRow()));
-            }
-
-            [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new Logic_CodeRow(builder);
             }
@@ -372,13 +360,6 @@ namespace ProfileEditor.Data {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            public DataColumn Logic_Type_IDColumn {
-                get {
-                    return this.columnLogic_Type_ID;
-                }
             }
 
             [DebuggerNonUserCode]
@@ -438,13 +419,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public Logic_Code_BitMasksRow this[int index] {
-                get {
-                    return ((Logic_Code_BitMasksRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public Logic_Code_BitMasksRow FindByLogic_Type_ID(int Logic_Type_ID) {
                 return ((Logic_Code_BitMasksRow)(this.Rows.Find(new object[] {
                             Logic_Type_ID})));
@@ -496,11 +470,6 @@ namespace ProfileEditor.Data {
                                 this.columnLogic_Type_ID}, true));
                 this.columnLogic_Type_ID.AllowDBNull = false;
                 this.columnLogic_Type_ID.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public Logic_Code_BitMasksRow NewLogic_Code_BitMasksRow() {
-                return ((Logic_Code_BitMasksRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -560,13 +529,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public Data_TypeRow this[int index] {
-                get {
-                    return ((Data_TypeRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 Data_TypeDataTable cln = ((Data_TypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -593,11 +555,6 @@ namespace ProfileEditor.Data {
                 base.Columns.Add(this.columnData_Type_Name);
                 this.columnData_Type_Display_Name = new DataColumn("Data_Type_Display_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnData_Type_Display_Name);
-            }
-
-            [DebuggerNonUserCode]
-            public Data_TypeRow NewData_TypeRow() {
-                return ((Data_TypeRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -854,16 +811,6 @@ namespace ProfileEditor.Data {
             [DebuggerNonUserCode]
             internal Logic_Code_BitMasksRow(DataRowBuilder rb) : base(rb) {
                 this.tableLogic_Code_BitMasks = ((Logic_Code_BitMasksDataTable)(this.Table));
-            }
-
-            [DebuggerNonUserCode]
-            public int Logic_Type_ID {
-                get {
-                    return ((int)(this[this.tableLogic_Code_BitMasks.Logic_Type_IDColumn]));
-                }
-                set {
-                    this[this.tableLogic_Code_BitMasks.Logic_Type_IDColumn] = value;
-                }
             }
 
             [DebuggerNonUserCode]

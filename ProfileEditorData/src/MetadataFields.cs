@@ -37,13 +37,6 @@ namespace ProfileEditor.Data {
         }
 
         [DebuggerNonUserCode]
-        public RealTimeSelectionsDataTable RealTimeSelections {
-            get {
-                return this.tableRealTimeSelections;
-            }
-        }
-
-        [DebuggerNonUserCode]
         public RealTimeSelectionDataTable RealTimeSelection {
             get {
                 return this.tableRealTimeSelection;
@@ -54,13 +47,6 @@ namespace ProfileEditor.Data {
         public PCBasedAndOnboardAlarmFieldDataTable PCBasedAndOnboardAlarmField {
             get {
                 return this.tablePCBasedAndOnboardAlarmField;
-            }
-        }
-
-        [DebuggerNonUserCode]
-        public PCBasedAndOnboardAlarmSelectionsDataTable PCBasedAndOnboardAlarmSelections {
-            get {
-                return this.tablePCBasedAndOnboardAlarmSelections;
             }
         }
 
@@ -250,13 +236,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public RealTimeMetadataFieldRow this[int index] {
-                get {
-                    return ((RealTimeMetadataFieldRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 RealTimeMetadataFieldDataTable cln = ((RealTimeMetadataFieldDataTable)(base.Clone()));
                 cln.InitVars();
@@ -289,11 +268,6 @@ namespace ProfileEditor.Data {
                 this.columnRealTimeMetadataField_Id.AutoIncrement = true;
                 this.columnRealTimeMetadataField_Id.AllowDBNull = false;
                 this.columnRealTimeMetadataField_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public RealTimeMetadataFieldRow NewRealTimeMetadataFieldRow() {
-                return ((RealTimeMetadataFieldRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -345,13 +319,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public RealTimeSelectionsRow this[int index] {
-                get {
-                    return ((RealTimeSelectionsRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 RealTimeSelectionsDataTable cln = ((RealTimeSelectionsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -378,11 +345,6 @@ namespace ProfileEditor.Data {
                 this.columnRealTimeSelections_Id.AutoIncrement = true;
                 this.columnRealTimeSelections_Id.AllowDBNull = false;
                 this.columnRealTimeSelections_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public RealTimeSelectionsRow NewRealTimeSelectionsRow() {
-                return ((RealTimeSelectionsRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -458,13 +420,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public RealTimeSelectionRow this[int index] {
-                get {
-                    return ((RealTimeSelectionRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public RealTimeSelectionRow FindByRealTimeSelections_IdID(int RealTimeSelections_Id, int ID) {
                 return ((RealTimeSelectionRow)(this.Rows.Find(new object[] {
                             RealTimeSelections_Id,
@@ -509,11 +464,6 @@ namespace ProfileEditor.Data {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnRealTimeSelections_Id.AllowDBNull = false;
-            }
-
-            [DebuggerNonUserCode]
-            public RealTimeSelectionRow NewRealTimeSelectionRow() {
-                return ((RealTimeSelectionRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -589,13 +539,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PCBasedAndOnboardAlarmFieldRow this[int index] {
-                get {
-                    return ((PCBasedAndOnboardAlarmFieldRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 PCBasedAndOnboardAlarmFieldDataTable cln = ((PCBasedAndOnboardAlarmFieldDataTable)(base.Clone()));
                 cln.InitVars();
@@ -631,11 +574,6 @@ namespace ProfileEditor.Data {
                 this.columnPCBasedAndOnboardAlarmField_Id.AutoIncrement = true;
                 this.columnPCBasedAndOnboardAlarmField_Id.AllowDBNull = false;
                 this.columnPCBasedAndOnboardAlarmField_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public PCBasedAndOnboardAlarmFieldRow NewPCBasedAndOnboardAlarmFieldRow() {
-                return ((PCBasedAndOnboardAlarmFieldRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -687,13 +625,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PCBasedAndOnboardAlarmSelectionsRow this[int index] {
-                get {
-                    return ((PCBasedAndOnboardAlarmSelectionsRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 PCBasedAndOnboardAlarmSelectionsDataTable cln = ((PCBasedAndOnboardAlarmSelectionsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -720,11 +651,6 @@ namespace ProfileEditor.Data {
                 this.columnPCBasedAndOnboardAlarmSelections_Id.AutoIncrement = true;
                 this.columnPCBasedAndOnboardAlarmSelections_Id.AllowDBNull = false;
                 this.columnPCBasedAndOnboardAlarmSelections_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public PCBasedAndOnboardAlarmSelectionsRow NewPCBasedAndOnboardAlarmSelectionsRow() {
-                return ((PCBasedAndOnboardAlarmSelectionsRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -800,13 +726,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public PCBasedAndOnboardAlarmSelectionRow this[int index] {
-                get {
-                    return ((PCBasedAndOnboardAlarmSelectionRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public PCBasedAndOnboardAlarmSelectionRow FindByIDPCBasedAndOnboardAlarmSelections_Id(int ID, int PCBasedAndOnboardAlarmSelections_Id) {
                 return ((PCBasedAndOnboardAlarmSelectionRow)(this.Rows.Find(new object[] {
                             ID,
@@ -851,11 +770,6 @@ namespace ProfileEditor.Data {
                                 this.columnPCBasedAndOnboardAlarmSelections_Id}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnPCBasedAndOnboardAlarmSelections_Id.AllowDBNull = false;
-            }
-
-            [DebuggerNonUserCode]
-            public PCBasedAndOnboardAlarmSelectionRow NewPCBasedAndOnboardAlarmSelectionRow() {
-                return ((PCBasedAndOnboardAlarmSelectionRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -927,16 +841,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public int RealTimeMetadataField_Id {
-                get {
-                    return ((int)(this[this.tableRealTimeMetadataField.RealTimeMetadataField_IdColumn]));
-                }
-                set {
-                    this[this.tableRealTimeMetadataField.RealTimeMetadataField_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
             public RealTimeSelectionsRow[] GetRealTimeSelectionsRows() {
                 if ((this.Table.ChildRelations["RealTimeMetadataField_RealTimeSelections"] == null)) {
                     return new RealTimeSelectionsRow[0];
@@ -966,16 +870,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tableRealTimeSelections.RealTimeSelections_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public RealTimeMetadataFieldRow RealTimeMetadataFieldRow {
-                get {
-                    return ((RealTimeMetadataFieldRow)(this.GetParentRow(this.Table.ParentRelations["RealTimeMetadataField_RealTimeSelections"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["RealTimeMetadataField_RealTimeSelections"]);
                 }
             }
 
@@ -1056,26 +950,6 @@ namespace ProfileEditor.Data {
                     this[this.tableRealTimeSelection.AdvancedColumn] = value;
                 }
             }
-
-            [DebuggerNonUserCode]
-            public int RealTimeSelections_Id {
-                get {
-                    return ((int)(this[this.tableRealTimeSelection.RealTimeSelections_IdColumn]));
-                }
-                set {
-                    this[this.tableRealTimeSelection.RealTimeSelections_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public RealTimeSelectionsRow RealTimeSelectionsRow {
-                get {
-                    return ((RealTimeSelectionsRow)(this.GetParentRow(this.Table.ParentRelations["RealTimeSelections_RealTimeSelection"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["RealTimeSelections_RealTimeSelection"]);
-                }
-            }
         }
 
         /// <summary>
@@ -1147,16 +1021,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tablePCBasedAndOnboardAlarmField.CustomFilterIndexColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public int PCBasedAndOnboardAlarmField_Id {
-                get {
-                    return ((int)(this[this.tablePCBasedAndOnboardAlarmField.PCBasedAndOnboardAlarmField_IdColumn]));
-                }
-                set {
-                    this[this.tablePCBasedAndOnboardAlarmField.PCBasedAndOnboardAlarmField_IdColumn] = value;
                 }
             }
 
@@ -1278,16 +1142,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tablePCBasedAndOnboardAlarmSelection.AdvancedColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public int PCBasedAndOnboardAlarmSelections_Id {
-                get {
-                    return ((int)(this[this.tablePCBasedAndOnboardAlarmSelection.PCBasedAndOnboardAlarmSelections_IdColumn]));
-                }
-                set {
-                    this[this.tablePCBasedAndOnboardAlarmSelection.PCBasedAndOnboardAlarmSelections_IdColumn] = value;
                 }
             }
 

@@ -490,8 +490,6 @@ namespace ProfileEditor.Data {
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ProjectRow this[int index] { get { return ((ProjectRow)(this.Rows[index])); } }
-
             public ProjectRow AddProjectRow(bool Locked, string ProjectDescription, string ProjectDisplayName, string ProjectName, string UnitTemplateName) {
                 ProjectRow rowProjectRow = ((ProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -624,8 +622,6 @@ namespace ProfileEditor.Data {
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public CustomTagsRow this[int index] { get { return ((CustomTagsRow)(this.Rows[index])); } }
-
             public CustomTagsRow AddCustomTagsRow(ProjectRow parentProjectRowByFK_Project_CustomTags) {
                 CustomTagsRow rowCustomTagsRow = ((CustomTagsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -739,8 +735,6 @@ namespace ProfileEditor.Data {
             public DataColumn Off_StringColumn { get { return this.columnOff_String; } }
             public DataColumn TypeColumn { get { return this.columnType; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public CustomTagRow this[int index] { get { return ((CustomTagRow)(this.Rows[index])); } }
 
             public CustomTagRow AddCustomTagRow(string TagDisplayName, string CitectFormat, string DataType, string TagDescription, short EngUnits, string IECTagName, int Priority, string ShortName, string TagName, CustomTagsRow parentCustomTagsRowByFK_CustomTags_CustomTag, string TagID, string Eng_TagDisplayName, string Eng_TagDescription, bool IgnoreConv, int RTMetadataField1, int RTMetadataField2, int RTMetadataField3, int RTMetadataField4, int RTMetadataField5, int RTMetadataField6, int RTMetadataField7, int OBMetadataField1, int OBMetadataField2, int OBMetadataField3, int OBMetadataField4, int OBMetadataField5, int OBMetadataField6, string On_String, string Off_String, string Type) {
                 CustomTagRow rowCustomTagRow = ((CustomTagRow)(this.NewRow()));
@@ -907,8 +901,6 @@ namespace ProfileEditor.Data {
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public CustomUnitsRow this[int index] { get { return ((CustomUnitsRow)(this.Rows[index])); } }
-
             public CustomUnitsRow AddCustomUnitsRow(ProjectRow parentProjectRowByFK_Project_CustomUnits) {
                 CustomUnitsRow rowCustomUnitsRow = ((CustomUnitsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -976,8 +968,6 @@ namespace ProfileEditor.Data {
             public DataColumn OffsetColumn { get { return this.columnOffset; } }
             public DataColumn CustomUnits_IdColumn { get { return this.columnCustomUnits_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public CustomUnitRow this[int index] { get { return ((CustomUnitRow)(this.Rows[index])); } }
 
             public CustomUnitRow AddCustomUnitRow(short Id, short BaseUnitId, string Name, string DisplayName, double Multiplier, double Offset, CustomUnitsRow parentCustomUnitsRowByFK_CustomUnits_CustomUnit) {
                 CustomUnitRow rowCustomUnitRow = ((CustomUnitRow)(this.NewRow()));
@@ -1052,8 +1042,6 @@ namespace ProfileEditor.Data {
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public UnitTemplateRow this[int index] { get { return ((UnitTemplateRow)(this.Rows[index])); } }
-
             public UnitTemplateRow AddUnitTemplateRow(ProjectRow parentProjectRowByFK_Project_UnitTempate) {
                 UnitTemplateRow rowUnitTemplateRow = ((UnitTemplateRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1113,8 +1101,6 @@ namespace ProfileEditor.Data {
             public DataColumn SelectedUnitIdColumn { get { return this.columnSelectedUnitId; } }
             public DataColumn UnitTemplate_IdColumn { get { return this.columnUnitTemplate_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public UnitTemplateUnitRow this[int index] { get { return ((UnitTemplateUnitRow)(this.Rows[index])); } }
 
             public UnitTemplateUnitRow AddUnitTemplateUnitRow(short BaseUnitId, short SelectedUnitId, UnitTemplateRow parentUnitTemplateRowByFK_UnitTemplate_UnitTemplateUnit) {
                 UnitTemplateUnitRow rowUnitTemplateUnitRow = ((UnitTemplateUnitRow)(this.NewRow()));
@@ -1176,8 +1162,6 @@ namespace ProfileEditor.Data {
             public DataColumn ApplyConversionColumn { get { return this.columnApplyConversion; } }
             public DataColumn UnitTemplate_IdColumn { get { return this.columnUnitTemplate_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public UnitExceptionRow this[int index] { get { return ((UnitExceptionRow)(this.Rows[index])); } }
 
             public UnitExceptionRow AddUnitExceptionRow(string TagId, short SelectedUnitId, bool ApplyConversion, UnitTemplateRow parentUnitTemplateRowByUnitTemplate_UnitException) {
                 UnitExceptionRow rowUnitExceptionRow = ((UnitExceptionRow)(this.NewRow()));
@@ -1243,8 +1227,6 @@ namespace ProfileEditor.Data {
             public DataColumn DisplayNameColumn { get { return this.columnDisplayName; } }
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public TagDisplayNameRow this[int index] { get { return ((TagDisplayNameRow)(this.Rows[index])); } }
 
             public TagDisplayNameRow AddTagDisplayNameRow(ProjectRow parentProjectRowByProject_TagDisplayName, string TagID, string Type, string DisplayName) {
                 TagDisplayNameRow rowTagDisplayNameRow = ((TagDisplayNameRow)(this.NewRow()));
@@ -1323,8 +1305,6 @@ namespace ProfileEditor.Data {
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ProjectParameterRow this[int index] { get { return ((ProjectParameterRow)(this.Rows[index])); } }
-
             public ProjectParameterRow AddProjectParameterRow(ProjectRow parentProjectRowByProject_ProjectParameter, string Name, string Value) {
                 ProjectParameterRow rowProjectParameterRow = ((ProjectParameterRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1381,8 +1361,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceProfiles_IdColumn { get { return this.columnDeviceProfiles_Id; } }
             public DataColumn Project_IdColumn { get { return this.columnProject_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public DeviceProfilesRow this[int index] { get { return ((DeviceProfilesRow)(this.Rows[index])); } }
 
             public DeviceProfilesRow AddDeviceProfilesRow(ProjectRow parentProjectRowByProject_DeviceProfiles) {
                 DeviceProfilesRow rowDeviceProfilesRow = ((DeviceProfilesRow)(this.NewRow()));
@@ -1453,8 +1431,6 @@ namespace ProfileEditor.Data {
             public DataColumn ConfiguredNameColumn { get { return this.columnConfiguredName; } }
             public DataColumn DeviceProfile_IdColumn { get { return this.columnDeviceProfile_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public DeviceProfileRow this[int index] { get { return ((DeviceProfileRow)(this.Rows[index])); } }
 
             public DeviceProfileRow AddDeviceProfileRow(string DeviceProfileDescription, string DeviceProfileDisplayName, string ProfileName, DeviceProfilesRow parentDeviceProfilesRowByDeviceProfiles_DeviceProfile, string Subcategory, string Category, string ConfiguredName) {
                 DeviceProfileRow rowDeviceProfileRow = ((DeviceProfileRow)(this.NewRow()));
@@ -1540,8 +1516,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceProfile_IdColumn { get { return this.columnDeviceProfile_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ProfileVersionRow this[int index] { get { return ((ProfileVersionRow)(this.Rows[index])); } }
-
             public ProfileVersionRow AddProfileVersionRow(DeviceProfileRow parentDeviceProfileRowByDeviceProfile_ProfileVersion, string ProductVersion, string FileVersion) {
                 ProfileVersionRow rowProfileVersionRow = ((ProfileVersionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1600,8 +1574,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public DataColumn DeviceProfile_IdColumn { get { return this.columnDeviceProfile_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public DeviceTypeRow this[int index] { get { return ((DeviceTypeRow)(this.Rows[index])); } }
 
             public DeviceTypeRow AddDeviceTypeRow(DeviceProfileRow parentDeviceProfileRowByDeviceProfile_DeviceType, string DeviceTypeDisplayName) {
                 DeviceTypeRow rowDeviceTypeRow = ((DeviceTypeRow)(this.NewRow()));
@@ -1670,8 +1642,6 @@ namespace ProfileEditor.Data {
             public DataColumn IsDeviceTypeTagColumn { get { return this.columnIsDeviceTypeTag; } }
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public DeviceTypeTagRow this[int index] { get { return ((DeviceTypeTagRow)(this.Rows[index])); } }
 
             public DeviceTypeTagRow AddDeviceTypeTagRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_DeviceTypeTag, string TagID, string Type, string TagIDOverride, bool IsDeviceTypeTag) {
                 DeviceTypeTagRow rowDeviceTypeTagRow = ((DeviceTypeTagRow)(this.NewRow()));
@@ -1758,8 +1728,6 @@ namespace ProfileEditor.Data {
             public DataColumn DeviceType_IdColumn { get { return this.columnDeviceType_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public DriverRow this[int index] { get { return ((DriverRow)(this.Rows[index])); } }
-
             public DriverRow AddDriverRow(DeviceTypeRow parentDeviceTypeRowByDeviceType_Driver, string Name, bool UseFuncAddress, bool IsConcentrated) {
                 DriverRow rowDriverRow = ((DriverRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1830,8 +1798,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public ControlTagsRow this[int index] { get { return ((ControlTagsRow)(this.Rows[index])); } }
-
             public ControlTagsRow AddControlTagsRow(DriverRow parentDriverRowByDriver_ControlTags) {
                 ControlTagsRow rowControlTagsRow = ((ControlTagsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1899,8 +1865,6 @@ namespace ProfileEditor.Data {
             public DataColumn ControlTags_IdColumn { get { return this.columnControlTags_Id; } }
             public DataColumn Overridden_Data_TypeColumn { get { return this.columnOverridden_Data_Type; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ControlTagRow this[int index] { get { return ((ControlTagRow)(this.Rows[index])); } }
 
             public ControlTagRow AddControlTagRow(string OnCommand, string OffCommand, bool NormallyClosed, string TagID, string Type, ControlTagsRow parentControlTagsRowByControlTags_ControlTag, string Overridden_Data_Type) {
                 ControlTagRow rowControlTagRow = ((ControlTagRow)(this.NewRow()));
@@ -1975,8 +1939,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public OnBoardAlarmTagsRow this[int index] { get { return ((OnBoardAlarmTagsRow)(this.Rows[index])); } }
-
             public OnBoardAlarmTagsRow AddOnBoardAlarmTagsRow(DriverRow parentDriverRowByDriver_OnBoardAlarmTags) {
                 OnBoardAlarmTagsRow rowOnBoardAlarmTagsRow = ((OnBoardAlarmTagsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2046,8 +2008,6 @@ namespace ProfileEditor.Data {
             public DataColumn OnBoardAlarmTags_IdColumn { get { return this.columnOnBoardAlarmTags_Id; } }
             public DataColumn AlarmTypeOverrideColumn { get { return this.columnAlarmTypeOverride; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public OnBoardAlarmTagRow this[int index] { get { return ((OnBoardAlarmTagRow)(this.Rows[index])); } }
 
             public OnBoardAlarmTagRow AddOnBoardAlarmTagRow(string TagID, string Type, string Address, bool HasWaveform, string On_String, string Off_String, OnBoardAlarmTagsRow parentOnBoardAlarmTagsRowByOnBoardAlarmTags_OnBoardAlarmTag, int AlarmTypeOverride) {
                 OnBoardAlarmTagRow rowOnBoardAlarmTagRow = ((OnBoardAlarmTagRow)(this.NewRow()));
@@ -2126,8 +2086,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public RealTimeTagsRow this[int index] { get { return ((RealTimeTagsRow)(this.Rows[index])); } }
-
             public RealTimeTagsRow AddRealTimeTagsRow(DriverRow parentDriverRowByDriver_RealTimeTags) {
                 RealTimeTagsRow rowRealTimeTagsRow = ((RealTimeTagsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2203,8 +2161,6 @@ namespace ProfileEditor.Data {
             public DataColumn Overridden_Data_TypeColumn { get { return this.columnOverridden_Data_Type; } }
             public DataColumn RealTimeTag_IdColumn { get { return this.columnRealTimeTag_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public RealTimeTagRow this[int index] { get { return ((RealTimeTagRow)(this.Rows[index])); } }
 
             public RealTimeTagRow AddRealTimeTagRow(string TagID, string Type, RealTimeTagsRow parentRealTimeTagsRowByRealTimeTags_RealTimeTag, string Address, string Eng_Full, string Deadband, string Raw_Zero, string Raw_Full, string Eng_Zero, string Overridden_Data_Type) {
                 RealTimeTagRow rowRealTimeTagRow = ((RealTimeTagRow)(this.NewRow()));
@@ -2304,8 +2260,6 @@ namespace ProfileEditor.Data {
             public DataColumn RealTimeTag_IdColumn { get { return this.columnRealTimeTag_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public PCBasedAlarmTagRow this[int index] { get { return ((PCBasedAlarmTagRow)(this.Rows[index])); } }
-
             public PCBasedAlarmTagRow AddPCBasedAlarmTagRow(RealTimeTagRow parentRealTimeTagRowByRealTimeTag_PCBasedAlarmTag, string On_String, string Off_String, int AlarmTypeOverride) {
                 PCBasedAlarmTagRow rowPCBasedAlarmTagRow = ((PCBasedAlarmTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2367,8 +2321,6 @@ namespace ProfileEditor.Data {
             public DataColumn RealTimeTag_IdColumn { get { return this.columnRealTimeTag_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public TrendTagRow this[int index] { get { return ((TrendTagRow)(this.Rows[index])); } }
-
             public TrendTagRow AddTrendTagRow(RealTimeTagRow parentRealTimeTagRowByRealTimeTag_TrendTag, string TrendTypes) {
                 TrendTagRow rowTrendTagRow = ((TrendTagRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2421,8 +2373,6 @@ namespace ProfileEditor.Data {
             public DataColumn ResetTags_IdColumn { get { return this.columnResetTags_Id; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ResetTagsRow this[int index] { get { return ((ResetTagsRow)(this.Rows[index])); } }
 
             public ResetTagsRow AddResetTagsRow(DriverRow parentDriverRowByDriver_ResetTags) {
                 ResetTagsRow rowResetTagsRow = ((ResetTagsRow)(this.NewRow()));
@@ -2487,8 +2437,6 @@ namespace ProfileEditor.Data {
             public DataColumn ResetTags_IdColumn { get { return this.columnResetTags_Id; } }
             public DataColumn Overridden_Data_TypeColumn { get { return this.columnOverridden_Data_Type; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ResetTagRow this[int index] { get { return ((ResetTagRow)(this.Rows[index])); } }
 
             public ResetTagRow AddResetTagRow(string Command, string TagID, string Type, ResetTagsRow parentResetTagsRowByResetTags_ResetTag, string Overridden_Data_Type) {
                 ResetTagRow rowResetTagRow = ((ResetTagRow)(this.NewRow()));
@@ -2561,8 +2509,6 @@ namespace ProfileEditor.Data {
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
 
-            public DeviceParameterRow this[int index] { get { return ((DeviceParameterRow)(this.Rows[index])); } }
-
             public DeviceParameterRow AddDeviceParameterRow(DriverRow parentDriverRowByDriver_DeviceParameter, string Name, string Value, bool UserDefined, string Source) {
                 DeviceParameterRow rowDeviceParameterRow = ((DeviceParameterRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2631,8 +2577,6 @@ namespace ProfileEditor.Data {
             public DataColumn ValueColumn { get { return this.columnValue; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public DeviceParameterDefaultsRow this[int index] { get { return ((DeviceParameterDefaultsRow)(this.Rows[index])); } }
 
             public DeviceParameterDefaultsRow AddDeviceParameterDefaultsRow(DriverRow parentDriverRowByDriver_DeviceParameterDefaults, string Section, string Name, string Value) {
                 DeviceParameterDefaultsRow rowDeviceParameterDefaultsRow = ((DeviceParameterDefaultsRow)(this.NewRow()));
@@ -2704,8 +2648,6 @@ namespace ProfileEditor.Data {
             public DataColumn VariablesUsedColumn { get { return this.columnVariablesUsed; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public FunctionalAddressingRow this[int index] { get { return ((FunctionalAddressingRow)(this.Rows[index])); } }
 
             public FunctionalAddressingRow AddFunctionalAddressingRow(DriverRow parentDriverRowByDriver_FunctionalAddressing, string TagID, string Type, string Option, string CodeBody, string ReturnStatement, string VariablesUsed) {
                 FunctionalAddressingRow rowFunctionalAddressingRow = ((FunctionalAddressingRow)(this.NewRow()));
@@ -2787,8 +2729,6 @@ namespace ProfileEditor.Data {
             public DataColumn HelpTextColumn { get { return this.columnHelpText; } }
             public DataColumn Driver_IdColumn { get { return this.columnDriver_Id; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public VariableRow this[int index] { get { return ((VariableRow)(this.Rows[index])); } }
 
             public VariableRow AddVariableRow(DriverRow parentDriverRowByDriver_Variable, string Name, string Description, string ValRegEx, string Value, string HelpText) {
                 VariableRow rowVariableRow = ((VariableRow)(this.NewRow()));
@@ -2900,11 +2840,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableProject.Project_IdColumn] = value; }
             }
 
-            public VersionRow[] GetVersionRows() {
-                if ((this.Table.ChildRelations["Project_Version"] == null)) { return new VersionRow[0]; }
-                else { return ((VersionRow[])(base.GetChildRows(this.Table.ChildRelations["Project_Version"]))); }
-            }
-
             public CustomTagsRow[] GetCustomTagsRows() {
                 if ((this.Table.ChildRelations["FK_Project_CustomTags"] == null)) { return new CustomTagsRow[0]; }
                 else { return ((CustomTagsRow[])(base.GetChildRows(this.Table.ChildRelations["FK_Project_CustomTags"]))); }
@@ -2962,32 +2897,12 @@ namespace ProfileEditor.Data {
                 set { this[this.tableVersion.FileVersionColumn] = value; }
             }
 
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_Version"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Project_Version"]); }
-            }
-
         }
 
         public partial class CustomTagsRow : DataRow {
 
-            private CustomTagsDataTable tableCustomTags;
-
             internal CustomTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableCustomTags = ((CustomTagsDataTable)(this.Table));
-            }
-
-            public int CustomTags_Id {
-                get {
-                    return ((int)(this[this.tableCustomTags.CustomTags_IdColumn]));
-                }
-                set { this[this.tableCustomTags.CustomTags_IdColumn] = value; }
-            }
-
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["FK_Project_CustomTags"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["FK_Project_CustomTags"]); }
             }
 
             public CustomTagRow[] GetCustomTagRows() {
@@ -3238,32 +3153,12 @@ namespace ProfileEditor.Data {
                 set { this[this.tableCustomTag.TypeColumn] = value; }
             }
 
-            public CustomTagsRow CustomTagsRow {
-                get { return ((CustomTagsRow)(this.GetParentRow(this.Table.ParentRelations["FK_CustomTags_CustomTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["FK_CustomTags_CustomTag"]); }
-            }
-
         }
 
         public partial class CustomUnitsRow : DataRow {
 
-            private CustomUnitsDataTable tableCustomUnits;
-
             internal CustomUnitsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableCustomUnits = ((CustomUnitsDataTable)(this.Table));
-            }
-
-            public int CustomUnits_Id {
-                get {
-                    return ((int)(this[this.tableCustomUnits.CustomUnits_IdColumn]));
-                }
-                set { this[this.tableCustomUnits.CustomUnits_IdColumn] = value; }
-            }
-
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["FK_Project_CustomUnits"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["FK_Project_CustomUnits"]); }
             }
 
             public CustomUnitRow[] GetCustomUnitRows() {
@@ -3330,32 +3225,12 @@ namespace ProfileEditor.Data {
                 set { this[this.tableCustomUnit.OffsetColumn] = value; }
             }
 
-            public CustomUnitsRow CustomUnitsRow {
-                get { return ((CustomUnitsRow)(this.GetParentRow(this.Table.ParentRelations["FK_CustomUnits_CustomUnit"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["FK_CustomUnits_CustomUnit"]); }
-            }
-
         }
 
         public partial class UnitTemplateRow : DataRow {
 
-            private UnitTemplateDataTable tableUnitTemplate;
-
             internal UnitTemplateRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUnitTemplate = ((UnitTemplateDataTable)(this.Table));
-            }
-
-            public int UnitTemplate_Id {
-                get {
-                    return ((int)(this[this.tableUnitTemplate.UnitTemplate_IdColumn]));
-                }
-                set { this[this.tableUnitTemplate.UnitTemplate_IdColumn] = value; }
-            }
-
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["FK_Project_UnitTempate"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["FK_Project_UnitTempate"]); }
             }
 
             public UnitTemplateUnitRow[] GetUnitTemplateUnitRows() {
@@ -3395,11 +3270,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableUnitTemplateUnit.SelectedUnitIdColumn] = value; }
             }
 
-            public UnitTemplateRow UnitTemplateRow {
-                get { return ((UnitTemplateRow)(this.GetParentRow(this.Table.ParentRelations["FK_UnitTemplate_UnitTemplateUnit"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["FK_UnitTemplate_UnitTemplateUnit"]); }
-            }
-
         }
 
         public partial class UnitExceptionRow : DataRow {
@@ -3433,11 +3303,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'ApplyConversion\' in table \'UnitException\' is DBNull.", e); }
                 }
                 set { this[this.tableUnitException.ApplyConversionColumn] = value; }
-            }
-
-            public UnitTemplateRow UnitTemplateRow {
-                get { return ((UnitTemplateRow)(this.GetParentRow(this.Table.ParentRelations["UnitTemplate_UnitException"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["UnitTemplate_UnitException"]); }
             }
 
         }
@@ -3475,11 +3340,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableTagDisplayName.DisplayNameColumn] = value; }
             }
 
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_TagDisplayName"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Project_TagDisplayName"]); }
-            }
-
         }
 
         public partial class ProjectParameterRow : DataRow {
@@ -3507,32 +3367,12 @@ namespace ProfileEditor.Data {
                 set { this[this.tableProjectParameter.ValueColumn] = value; }
             }
 
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_ProjectParameter"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Project_ProjectParameter"]); }
-            }
-
         }
 
         public partial class DeviceProfilesRow : DataRow {
 
-            private DeviceProfilesDataTable tableDeviceProfiles;
-
             internal DeviceProfilesRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableDeviceProfiles = ((DeviceProfilesDataTable)(this.Table));
-            }
-
-            public int DeviceProfiles_Id {
-                get {
-                    return ((int)(this[this.tableDeviceProfiles.DeviceProfiles_IdColumn]));
-                }
-                set { this[this.tableDeviceProfiles.DeviceProfiles_IdColumn] = value; }
-            }
-
-            public ProjectRow ProjectRow {
-                get { return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_DeviceProfiles"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Project_DeviceProfiles"]); }
             }
 
             public DeviceProfileRow[] GetDeviceProfileRows() {
@@ -3599,18 +3439,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableDeviceProfile.ConfiguredNameColumn] = value; }
             }
 
-            public int DeviceProfile_Id {
-                get {
-                    return ((int)(this[this.tableDeviceProfile.DeviceProfile_IdColumn]));
-                }
-                set { this[this.tableDeviceProfile.DeviceProfile_IdColumn] = value; }
-            }
-
-            public DeviceProfilesRow DeviceProfilesRow {
-                get { return ((DeviceProfilesRow)(this.GetParentRow(this.Table.ParentRelations["DeviceProfiles_DeviceProfile"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceProfiles_DeviceProfile"]); }
-            }
-
             public ProfileVersionRow[] GetProfileVersionRows() {
                 if ((this.Table.ChildRelations["DeviceProfile_ProfileVersion"] == null)) { return new ProfileVersionRow[0]; }
                 else { return ((ProfileVersionRow[])(base.GetChildRows(this.Table.ChildRelations["DeviceProfile_ProfileVersion"]))); }
@@ -3648,11 +3476,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableProfileVersion.FileVersionColumn] = value; }
             }
 
-            public DeviceProfileRow DeviceProfileRow {
-                get { return ((DeviceProfileRow)(this.GetParentRow(this.Table.ParentRelations["DeviceProfile_ProfileVersion"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceProfile_ProfileVersion"]); }
-            }
-
         }
 
         public partial class DeviceTypeRow : DataRow {
@@ -3677,11 +3500,6 @@ namespace ProfileEditor.Data {
                     return ((int)(this[this.tableDeviceType.DeviceType_IdColumn]));
                 }
                 set { this[this.tableDeviceType.DeviceType_IdColumn] = value; }
-            }
-
-            public DeviceProfileRow DeviceProfileRow {
-                get { return ((DeviceProfileRow)(this.GetParentRow(this.Table.ParentRelations["DeviceProfile_DeviceType"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceProfile_DeviceType"]); }
             }
 
             public DeviceTypeTagRow[] GetDeviceTypeTagRows() {
@@ -3737,11 +3555,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableDeviceTypeTag.IsDeviceTypeTagColumn] = value; }
             }
 
-            public DeviceTypeRow DeviceTypeRow {
-                get { return ((DeviceTypeRow)(this.GetParentRow(this.Table.ParentRelations["DeviceType_DeviceTypeTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceType_DeviceTypeTag"]); }
-            }
-
         }
 
         public partial class DriverRow : DataRow {
@@ -3775,18 +3588,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'IsConcentrated\' in table \'Driver\' is DBNull.", e); }
                 }
                 set { this[this.tableDriver.IsConcentratedColumn] = value; }
-            }
-
-            public int Driver_Id {
-                get {
-                    return ((int)(this[this.tableDriver.Driver_IdColumn]));
-                }
-                set { this[this.tableDriver.Driver_IdColumn] = value; }
-            }
-
-            public DeviceTypeRow DeviceTypeRow {
-                get { return ((DeviceTypeRow)(this.GetParentRow(this.Table.ParentRelations["DeviceType_Driver"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["DeviceType_Driver"]); }
             }
 
             public ControlTagsRow[] GetControlTagsRows() {
@@ -3833,23 +3634,8 @@ namespace ProfileEditor.Data {
 
         public partial class ControlTagsRow : DataRow {
 
-            private ControlTagsDataTable tableControlTags;
-
             internal ControlTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableControlTags = ((ControlTagsDataTable)(this.Table));
-            }
-
-            public int ControlTags_Id {
-                get {
-                    return ((int)(this[this.tableControlTags.ControlTags_IdColumn]));
-                }
-                set { this[this.tableControlTags.ControlTags_IdColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_ControlTags"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_ControlTags"]); }
             }
 
             public ControlTagRow[] GetControlTagRows() {
@@ -3916,11 +3702,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableControlTag.Overridden_Data_TypeColumn] = value; }
             }
 
-            public ControlTagsRow ControlTagsRow {
-                get { return ((ControlTagsRow)(this.GetParentRow(this.Table.ParentRelations["ControlTags_ControlTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["ControlTags_ControlTag"]); }
-            }
-
             public bool IsNormallyClosedNull() {
                 return this.IsNull(this.tableControlTag.NormallyClosedColumn);
             }
@@ -3933,23 +3714,8 @@ namespace ProfileEditor.Data {
 
         public partial class OnBoardAlarmTagsRow : DataRow {
 
-            private OnBoardAlarmTagsDataTable tableOnBoardAlarmTags;
-
             internal OnBoardAlarmTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableOnBoardAlarmTags = ((OnBoardAlarmTagsDataTable)(this.Table));
-            }
-
-            public int OnBoardAlarmTags_Id {
-                get {
-                    return ((int)(this[this.tableOnBoardAlarmTags.OnBoardAlarmTags_IdColumn]));
-                }
-                set { this[this.tableOnBoardAlarmTags.OnBoardAlarmTags_IdColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_OnBoardAlarmTags"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_OnBoardAlarmTags"]); }
             }
 
             public OnBoardAlarmTagRow[] GetOnBoardAlarmTagRows() {
@@ -4024,11 +3790,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableOnBoardAlarmTag.AlarmTypeOverrideColumn] = value; }
             }
 
-            public OnBoardAlarmTagsRow OnBoardAlarmTagsRow {
-                get { return ((OnBoardAlarmTagsRow)(this.GetParentRow(this.Table.ParentRelations["OnBoardAlarmTags_OnBoardAlarmTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["OnBoardAlarmTags_OnBoardAlarmTag"]); }
-            }
-
         }
 
         public partial class RealTimeTagsRow : DataRow {
@@ -4045,11 +3806,6 @@ namespace ProfileEditor.Data {
                     return ((int)(this[this.tableRealTimeTags.RealTimeTags_IdColumn]));
                 }
                 set { this[this.tableRealTimeTags.RealTimeTags_IdColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_RealTimeTags"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_RealTimeTags"]); }
             }
 
             public RealTimeTagRow[] GetRealTimeTagRows() {
@@ -4140,18 +3896,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableRealTimeTag.Overridden_Data_TypeColumn] = value; }
             }
 
-            public int RealTimeTag_Id {
-                get {
-                    return ((int)(this[this.tableRealTimeTag.RealTimeTag_IdColumn]));
-                }
-                set { this[this.tableRealTimeTag.RealTimeTag_IdColumn] = value; }
-            }
-
-            public RealTimeTagsRow RealTimeTagsRow {
-                get { return ((RealTimeTagsRow)(this.GetParentRow(this.Table.ParentRelations["RealTimeTags_RealTimeTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["RealTimeTags_RealTimeTag"]); }
-            }
-
             public PCBasedAlarmTagRow[] GetPCBasedAlarmTagRows() {
                 if ((this.Table.ChildRelations["RealTimeTag_PCBasedAlarmTag"] == null)) { return new PCBasedAlarmTagRow[0]; }
                 else { return ((PCBasedAlarmTagRow[])(base.GetChildRows(this.Table.ChildRelations["RealTimeTag_PCBasedAlarmTag"]))); }
@@ -4197,11 +3941,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tablePCBasedAlarmTag.AlarmTypeOverrideColumn] = value; }
             }
 
-            public RealTimeTagRow RealTimeTagRow {
-                get { return ((RealTimeTagRow)(this.GetParentRow(this.Table.ParentRelations["RealTimeTag_PCBasedAlarmTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["RealTimeTag_PCBasedAlarmTag"]); }
-            }
-
         }
 
         public partial class TrendTagRow : DataRow {
@@ -4221,32 +3960,12 @@ namespace ProfileEditor.Data {
                 set { this[this.tableTrendTag.TrendTypesColumn] = value; }
             }
 
-            public RealTimeTagRow RealTimeTagRow {
-                get { return ((RealTimeTagRow)(this.GetParentRow(this.Table.ParentRelations["RealTimeTag_TrendTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["RealTimeTag_TrendTag"]); }
-            }
-
         }
 
         public partial class ResetTagsRow : DataRow {
 
-            private ResetTagsDataTable tableResetTags;
-
             internal ResetTagsRow(DataRowBuilder rb) : 
                     base(rb) {
-                this.tableResetTags = ((ResetTagsDataTable)(this.Table));
-            }
-
-            public int ResetTags_Id {
-                get {
-                    return ((int)(this[this.tableResetTags.ResetTags_IdColumn]));
-                }
-                set { this[this.tableResetTags.ResetTags_IdColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_ResetTags"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_ResetTags"]); }
             }
 
             public ResetTagRow[] GetResetTagRows() {
@@ -4297,11 +4016,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableResetTag.Overridden_Data_TypeColumn] = value; }
             }
 
-            public ResetTagsRow ResetTagsRow {
-                get { return ((ResetTagsRow)(this.GetParentRow(this.Table.ParentRelations["ResetTags_ResetTag"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["ResetTags_ResetTag"]); }
-            }
-
         }
 
         public partial class DeviceParameterRow : DataRow {
@@ -4345,11 +4059,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableDeviceParameter.SourceColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_DeviceParameter"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_DeviceParameter"]); }
-            }
-
         }
 
         public partial class DeviceParameterDefaultsRow : DataRow {
@@ -4383,11 +4092,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Value\' in table \'DeviceParameterDefaults\' is DBNull.", e); }
                 }
                 set { this[this.tableDeviceParameterDefaults.ValueColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_DeviceParameterDefaults"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_DeviceParameterDefaults"]); }
             }
 
         }
@@ -4449,11 +4153,6 @@ namespace ProfileEditor.Data {
                 set { this[this.tableFunctionalAddressing.VariablesUsedColumn] = value; }
             }
 
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_FunctionalAddressing"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_FunctionalAddressing"]); }
-            }
-
         }
 
         public partial class VariableRow : DataRow {
@@ -4503,11 +4202,6 @@ namespace ProfileEditor.Data {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'HelpText\' in table \'Variable\' is DBNull.", e); }
                 }
                 set { this[this.tableVariable.HelpTextColumn] = value; }
-            }
-
-            public DriverRow DriverRow {
-                get { return ((DriverRow)(this.GetParentRow(this.Table.ParentRelations["Driver_Variable"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["Driver_Variable"]); }
             }
 
         }

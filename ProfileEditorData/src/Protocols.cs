@@ -129,13 +129,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public ProtocolRow this[int index] {
-                get {
-                    return ((ProtocolRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public ProtocolRow FindByProtocol_ID(int Protocol_ID) {
                 return ((ProtocolRow)(this.Rows.Find(new object[] {
                             Protocol_ID})));
@@ -181,11 +174,6 @@ namespace ProfileEditor.Data {
                                 this.columnProtocol_ID}, true));
                 this.columnProtocol_ID.AllowDBNull = false;
                 this.columnProtocol_ID.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public ProtocolRow NewProtocolRow() {
-                return ((ProtocolRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]

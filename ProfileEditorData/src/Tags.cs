@@ -281,13 +281,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public TagRow this[int index] {
-                get {
-                    return ((TagRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public override DataTable Clone() {
                 TagDataTable cln = ((TagDataTable)(base.Clone()));
                 cln.InitVars();

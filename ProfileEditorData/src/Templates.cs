@@ -174,13 +174,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public TemplateRow this[int index] {
-                get {
-                    return ((TemplateRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public TemplateRow AddTemplateRow(short Id, string Name, bool Locked) {
                 TemplateRow rowTemplateRow = ((TemplateRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -226,11 +219,6 @@ namespace ProfileEditor.Data {
                 this.columnTemplate_Id.AutoIncrement = true;
                 this.columnTemplate_Id.AllowDBNull = false;
                 this.columnTemplate_Id.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public TemplateRow NewTemplateRow() {
-                return ((TemplateRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -290,13 +278,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public UnitRow this[int index] {
-                get {
-                    return ((UnitRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public UnitRow AddUnitRow(short BaseUnitId, short SelectedUnitId, TemplateRow parentTemplateRowByTemplate_Unit) {
                 UnitRow rowUnitRow = ((UnitRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -338,11 +319,6 @@ namespace ProfileEditor.Data {
                 base.Columns.Add(this.columnSelectedUnitId);
                 this.columnTemplate_Id = new DataColumn("Template_Id", typeof(int), null, MappingType.Hidden);
                 base.Columns.Add(this.columnTemplate_Id);
-            }
-
-            [DebuggerNonUserCode]
-            public UnitRow NewUnitRow() {
-                return ((UnitRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -410,13 +386,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public UnitExceptionRow this[int index] {
-                get {
-                    return ((UnitExceptionRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public UnitExceptionRow AddUnitExceptionRow(string TagId, short SelectedUnitId, bool ApplyConversion, TemplateRow parentTemplateRowByTemplate_UnitException) {
                 UnitExceptionRow rowUnitExceptionRow = ((UnitExceptionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -462,11 +431,6 @@ namespace ProfileEditor.Data {
                 base.Columns.Add(this.columnApplyConversion);
                 this.columnTemplate_Id = new DataColumn("Template_Id", typeof(int), null, MappingType.Hidden);
                 base.Columns.Add(this.columnTemplate_Id);
-            }
-
-            [DebuggerNonUserCode]
-            public UnitExceptionRow NewUnitExceptionRow() {
-                return ((UnitExceptionRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]
@@ -538,16 +502,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public int Template_Id {
-                get {
-                    return ((int)(this[this.tableTemplate.Template_IdColumn]));
-                }
-                set {
-                    this[this.tableTemplate.Template_IdColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
             public UnitRow[] GetUnitRows() {
                 if ((this.Table.ChildRelations["Template_Unit"] == null)) {
                     return new UnitRow[0];
@@ -609,16 +563,6 @@ namespace ProfileEditor.Data {
                     this[this.tableUnit.SelectedUnitIdColumn] = value;
                 }
             }
-
-            [DebuggerNonUserCode]
-            public TemplateRow TemplateRow {
-                get {
-                    return ((TemplateRow)(this.GetParentRow(this.Table.ParentRelations["Template_Unit"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Template_Unit"]);
-                }
-            }
         }
 
         /// <summary>
@@ -675,16 +619,6 @@ namespace ProfileEditor.Data {
                 }
                 set {
                     this[this.tableUnitException.ApplyConversionColumn] = value;
-                }
-            }
-
-            [DebuggerNonUserCode]
-            public TemplateRow TemplateRow {
-                get {
-                    return ((TemplateRow)(this.GetParentRow(this.Table.ParentRelations["Template_UnitException"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Template_UnitException"]);
                 }
             }
         }

@@ -129,13 +129,6 @@ namespace ProfileEditor.Data {
             }
 
             [DebuggerNonUserCode]
-            public UnitRow this[int index] {
-                get {
-                    return ((UnitRow)(this.Rows[index]));
-                }
-            }
-
-            [DebuggerNonUserCode]
             public UnitRow AddUnitRow(short Id, short BaseUnitId, string Name, string DisplayName, double Multiplier, double Offset) {
                 UnitRow rowUnitRow = ((UnitRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -196,11 +189,6 @@ namespace ProfileEditor.Data {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-            }
-
-            [DebuggerNonUserCode]
-            public UnitRow NewUnitRow() {
-                return ((UnitRow)(this.NewRow()));
             }
 
             [DebuggerNonUserCode]

@@ -1,6 +1,6 @@
 // Stands in for the maker's shared library (namespace PowerLogic.Cipher): file encryption.
 // Files are AES-256-CBC encrypted: a random 16-byte IV followed by the cipher text. The key is
-// derived (PBKDF2, fixed salt) from the pass phrase given to the constructor, or a built-in one.
+// derived (PBKDF2, fixed salt) from a built-in pass phrase.
 using System;
 using System.IO;
 using System.Security.Cryptography;
@@ -23,13 +23,8 @@ namespace PowerLogic.Cipher
         private byte[] _abKey;
 
         public StrongCipher()
-            : this(DEFAULT_PASSPHRASE)
         {
-        }
-
-        public StrongCipher(string strPassPhrase)
-        {
-            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(strPassPhrase, _abSalt, 10000))
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(DEFAULT_PASSPHRASE, _abSalt, 10000))
             {
                 _abKey = kdf.GetBytes(32);
             }

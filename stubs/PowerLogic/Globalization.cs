@@ -83,7 +83,6 @@ namespace PowerLogic.Globalization
     public class PLWinForm : Form
     {
         private string _strHelpAssemblyName;
-        private string _strResourceDir;
         private string _strHelpFile;
 
         public PLWinForm()
@@ -96,10 +95,9 @@ namespace PowerLogic.Globalization
             set { _strHelpAssemblyName = value; }
         }
 
-        /// <summary>Remembers the resource folder and the help file that F1 opens.</summary>
+        /// <summary>Remembers the help file that F1 opens.</summary>
         public void InitializeResources(string strResourceDir, string strHelpFile)
         {
-            _strResourceDir = strResourceDir;
             _strHelpFile = strHelpFile;
         }
 

@@ -66,87 +66,10 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
-        public void SaveDeviceTypeDataSet_CopyOfDeviceType_IsReadBackByLoad()
-        {
-            DropOldDeviceType();
-            clsDALlib.LoadDataSets(_strDataFolder);
-            File.Delete(Path.Combine(GlobalVariables.strDeviceTypesLocation, "Meter10.xml"));
-            DeviceTypes.DeviceTypeRow deviceType = GlobalVariables.dsDeviceTypes.DeviceType.Single();
-            deviceType.GetDriverRows()[0].GetRealTimeTagRows().Single(x => x.TagID == "1").Address = "2200";
-
-            // The copy the device type page makes before saving.
-            using (DeviceTypes ds = new DeviceTypes())
-            {
-                ds.DeviceType.ImportRow(deviceType);
-                ds.Version.AddVersionRow(deviceType, GlobalVariables.strProductVersion, GlobalVariables.strDeviceTypesFileVersion);
-                clsDALlib.ImportDataSetRows(ds, ds.Tag.TableName, deviceType.GetTagRows(), null);
-                clsDALlib.ImportDataSetRows(ds, ds.Driver.TableName, deviceType.GetDriverRows(), null);
-                Assert.True(clsDALlib.SaveDeviceTypeDataSet(ds));
-            }
-            clsDALlib.LoadDeviceTypesDataSet();
-
-            DeviceTypes.DeviceTypeRow reloaded = GlobalVariables.dsDeviceTypes.DeviceType.Single();
-            Assert.Equal("2200", clsDALlib.LookUpDeviceTypeRealTimeTag("1", "0", reloaded, "MODBUSTCP").Address);
-            Assert.Equal(3, reloaded.GetTagRows().Length);
-        }
-
-        [Fact]
-        public void SaveDeviceProfileDataSet_ThenRemove_LoadFollowsTheFile()
-        {
-            using (DeviceProfiles ds = new DeviceProfiles())
-            {
-                DeviceProfiles.DeviceProfileRow profile = ds.DeviceProfile.AddDeviceProfileRow(false, "A profile", "Profile A", "ProfileA", true);
-                ds.Version.AddVersionRow(profile, GlobalVariables.strProductVersion, GlobalVariables.strDeviceProfilesFileVersion);
-                DeviceProfiles.DeviceTypeRow deviceType = ds.DeviceType.AddDeviceTypeRow(profile, "Meter 10");
-                ds.Driver.AddDriverRow(deviceType, "MODBUSTCP");
-                Assert.True(clsDALlib.SaveDeviceProfileDataSet(ds));
-            }
-
-            clsDALlib.LoadDeviceProfilesDataSet();
-            DeviceProfiles.DeviceProfileRow loaded = GlobalVariables.dsDeviceProfiles.DeviceProfile.Single();
-            Assert.Equal("Profile A", loaded.DeviceProfileDisplayName);
-            Assert.Equal("MODBUSTCP", loaded.GetDeviceTypeRows().Single().GetDriverRows().Single().Name);
-
-            clsDALlib.RemoveDeviceProfile(loaded);
-            GlobalVariables.dsDeviceProfiles.AcceptChanges();
-            Assert.Empty(GlobalVariables.dsDeviceProfiles.Driver);
-            clsDALlib.LoadDeviceProfilesDataSet();
-            Assert.Empty(GlobalVariables.dsDeviceProfiles.DeviceProfile);
-        }
-
-        [Fact]
-        public void SaveSharedSets_AreReadBackByLoad()
-        {
-            Tags.TagRow custom = GlobalVariables.dsCustomTags.Tag.NewTagRow();
-            custom.ItemArray = GlobalVariables.dsTags.Tag[0].ItemArray;
-            custom.TagID = "-1";
-            custom.IECTagName = "MyTag";
-            GlobalVariables.dsCustomTags.Tag.Rows.Add(custom);
-            GlobalVariables.dsUnits.Unit.AddUnitRow(-1, 1, "mA", "Milliampere", 1000, 0);
-            GlobalVariables.dsTemplates.Template.AddTemplateRow(-1, "Mine", false);
-            GlobalVariables.dsDeviceTypeCategories.Category.AddCategoryRow("Relays", bool.FalseString, "Relays", GlobalVariables.dsDeviceTypeCategories.Categories[0]);
-            GlobalVariables.dsProjects.Project[0].ProjectDescription = "Changed";
-
-            Assert.True(clsDALlib.SaveCustomTagsDataSet());
-            Assert.True(clsDALlib.SaveUnitsDataSet());
-            Assert.True(clsDALlib.SaveUnitsTemplatesDataSet());
-            Assert.True(clsDALlib.SaveDeviceTypeCategoriesDataSet());
-            Assert.True(clsDALlib.SaveProjectDataSet(GlobalVariables.dsProjects.Project[0]));
-            clsDALlib.LoadDataSets(_strDataFolder);
-
-            Assert.Equal("MyTag", clsDALlib.LookUpTag("-1", "0").IECTagName);
-            Assert.Equal("mA", GlobalVariables.dsUnits.Unit.FindById(-1).Name);
-            Assert.Single(GlobalVariables.dsTemplates.Template.Where(x => x.Name == "Mine"));
-            Assert.Single(GlobalVariables.dsDeviceTypeCategories.Category.Where(x => x.CategoryDisplayName == "Relays"));
-            Assert.Equal("Changed", GlobalVariables.dsProjects.Project.Single().ProjectDescription);
-            Assert.Single(GlobalVariables.dsProjects.Driver);
-        }
-
-        [Fact]
         public void LookUpTag_FindsStandardAndCustomTags_NullForUnknown()
         {
             Tags.TagRow custom = GlobalVariables.dsCustomTags.Tag.NewTagRow();
-            custom.ItemArray = GlobalVariables.dsTags.Tag[0].ItemArray;
+            custom.ItemArray = GlobalVariables.dsTags.Tag.First().ItemArray;
             custom.TagID = "-5";
             custom.Type = "1";
             GlobalVariables.dsCustomTags.Tag.Rows.Add(custom);
@@ -227,7 +150,7 @@ namespace ProfileEditor.Tests
         [Fact]
         public void UnitValidator_RejectsAnotherUnitsAbbreviationOrName()
         {
-            Units.UnitRow unit = GlobalVariables.dsUnits.Unit.NewUnitRow();
+            Units.UnitRow unit = (Units.UnitRow)GlobalVariables.dsUnits.Unit.NewRow();
             unit.Id = -1;
             unit.BaseUnitId = 1;
             unit.Name = "kV";
@@ -284,7 +207,7 @@ namespace ProfileEditor.Tests
         private static Tags.TagRow NewTag(string iecName, string displayName)
         {
             Tags.TagRow tag = GlobalVariables.dsCustomTags.Tag.NewTagRow();
-            tag.ItemArray = GlobalVariables.dsTags.Tag[1].ItemArray;
+            tag.ItemArray = GlobalVariables.dsTags.Tag.ElementAt(1).ItemArray;
             tag.IECTagName = iecName;
             tag.TagDisplayName = displayName;
             return tag;

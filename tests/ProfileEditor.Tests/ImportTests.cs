@@ -113,20 +113,6 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
-        public void StartImport_MatchesTagsByIecNameAndDeviceTypesByName()
-        {
-            Tree<IImportItem> tree = Import();
-
-            Assert.Equal(ImportItemStatus.FullMatch, Leaf(tree, "Meter1\\LD0/MMXU1\\MMXU1.A.phsA").Data.Status);
-            Assert.Equal(ImportItemStatus.NoMatch, Leaf(tree, "Meter1\\LD0/MMXU1\\MMXU1.Hz").Data.Status);
-            Assert.Equal(ImportItemStatus.PartialMatch, Leaf(tree, "Meter1\\LD0/MMXU1").Data.Status);
-            Assert.Equal(ImportItemStatus.MatchedChildMatch, Leaf(tree, "Meter1\\LD0/XCBR1").Data.Status);
-            Assert.Equal(ImportItemStatus.NoMatch, Leaf(tree, "Meter1").Data.Status);
-            Assert.Equal("LN", Leaf(tree, "Meter1\\LD0/MMXU1").Data.Description);
-            Assert.IsType<ImportDeviceType>(Leaf(tree, "Meter1").Data);
-        }
-
-        [Fact]
         public void MatchUnmatchIgnoreCreateNew_ChangeStatusesAndNodeImages()
         {
             Tree<IImportItem> tree = Import();

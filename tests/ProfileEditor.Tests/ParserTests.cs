@@ -172,7 +172,7 @@ namespace ProfileEditor.Tests
             Assert.Null(DriverParserFactory.GetDriverParser("IEC61850"));
             Assert.Null(DriverParserFactory.GetDriverParser("NO SUCH DRIVER"));
 
-            Protocols.ProtocolRow custom = GlobalVariables.dsProtocols.Protocol.NewProtocolRow();
+            Protocols.ProtocolRow custom = (Protocols.ProtocolRow)GlobalVariables.dsProtocols.Protocol.NewRow();
             custom.Protocol_ID = -1;
             custom.Name = "Custom";
             custom.AddressDriver = "MODBUSTCP";

@@ -126,7 +126,7 @@ namespace ProfileEditor.Tests
 
             Projects.ProjectRow project = Assert.Single(target.Project);
             Assert.Equal("Test One", project.ProjectDisplayName);
-            Assert.Equal("7.2.3", Assert.Single(project.GetVersionRows()).FileVersion);
+            Assert.Equal("7.2.3", Assert.Single(target.Version).FileVersion);
             Assert.Equal("My Tag", Assert.Single(Assert.Single(project.GetCustomTagsRows()).GetCustomTagRows()).TagDisplayName);
             Assert.Equal("kA", Assert.Single(Assert.Single(project.GetCustomUnitsRows()).GetCustomUnitRows()).Name);
             Assert.Equal((short)501, Assert.Single(Assert.Single(project.GetUnitTemplateRows()).GetUnitTemplateUnitRows()).SelectedUnitId);

@@ -78,7 +78,6 @@ namespace ProfileEditor.UserControls.Import
     public class HierarchicalStringViewModel : INotifyPropertyChanged
     {
         #region Private Fields
-        private ImportFilterPageViewModel _owner;
         private string _strName;
         private string _strParentName;
         private bool _bVisible;
@@ -93,7 +92,6 @@ namespace ProfileEditor.UserControls.Import
 
         public HierarchicalStringViewModel(ImportFilterPageViewModel owner)
         {
-            _owner = owner;
         }
 
         #region Properties

@@ -55,11 +55,8 @@ namespace ProfileEditor.Business.ImportExport {
             }
 
             public DataColumn NameColumn { get { return this.columnName; } }
-            public DataColumn LockedColumn { get { return this.columnLocked; } }
             public DataColumn ImportTypeColumn { get { return this.columnImportType; } }
             public int Count { get { return this.Rows.Count; } }
-
-            public ImportTemplateRow this[int index] { get { return ((ImportTemplateRow)(this.Rows[index])); } }
 
             public ImportTemplateRow AddImportTemplateRow(string Name, bool Locked, int ImportType) {
                 ImportTemplateRow rowImportTemplateRow = ((ImportTemplateRow)(this.NewRow()));
@@ -115,14 +112,6 @@ namespace ProfileEditor.Business.ImportExport {
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Name\' in table \'ImportTemplate\' is DBNull.", e); }
                 }
                 set { this[this.tableImportTemplate.NameColumn] = value; }
-            }
-
-            public bool Locked {
-                get {
-                    try { return ((bool)(this[this.tableImportTemplate.LockedColumn])); }
-                    catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Locked\' in table \'ImportTemplate\' is DBNull.", e); }
-                }
-                set { this[this.tableImportTemplate.LockedColumn] = value; }
             }
 
             public int ImportType {
