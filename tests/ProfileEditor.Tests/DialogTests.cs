@@ -46,6 +46,7 @@ namespace ProfileEditor.Tests
             }
             Assert.Equal("F32:2:0:4:3000#2", row.Cells["ADDRESS"].Value);
             Assert.Equal(3000, Convert.ToInt32(row.Cells["REGISTER1"].Value));
+
         }
 
         [Fact]
@@ -105,6 +106,38 @@ namespace ProfileEditor.Tests
                     row.Cells["Deadband"].Value = "5";
                     Assert.Equal(AddressUpdateStatus.Free_Form_Successful, form.UpdateAddress(row.Cells["Deadband"].ColumnIndex));
                     Assert.Equal("F32:2:0:4:1000#2", row.Cells["ADDRESS"].Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void EditAddress_ControlEditor_ShippedResetAndControlRowsTakeARegisterBit()
+        {
+            using (ucDeviceTypeTags page = new ucDeviceTypeTags())
+            {
+                page.LoadSetupOptions(1);
+                // Rows as the page's LoadDataGrid adds them for tags without commands: the control
+                // row's NORMALLYCLOSED box is disabled, so it is a Momentary command.
+                foreach (string[] aTab in new[] { new[] { "ResetTags", "9_3", "COMMAND" }, new[] { "ControlTags", "8_2", "ONCOMMAND" } })
+                {
+                    DataGridView grid = ((IProfileEditorSetupOption)page.SetupOptionTab.TabPages[aTab[0]]).dataGridView;
+                    object[] aValues = new object[grid.Columns.Count];
+                    List<int> lstDisable = new List<int>();
+                    DriverParserFactory.GetDriverParser("MODBUSTCP").CreateAddressParser().ValidateAndPopulateRow(grid, aValues, lstDisable);
+                    DataGridViewRow row = grid.Rows[grid.Rows.Add(aValues)];
+                    row.Tag = aTab[1];
+                    lstDisable.ForEach(x => ((PowerLogic.UserControls.clsDataGridViewDisableCheckBoxCell)row.Cells[x]).Enabled = false);
+
+                    using (frmEditAddress form = new frmEditAddress(row, AddressFormType.Control, "MODBUSTCP"))
+                    {
+                        Assert.True(form.IsReady);
+                        form.Show();
+                        ((NumericUpDown)form.Controls.Find("updownReg1", true).Single()).Value = 500;
+                        ((Button)form.Controls.Find("btnBM10", true).Single()).PerformClick();
+                        Assert.Empty(Answer(() => ClickOk(form)));
+                        Assert.True(form.UpdateRow());
+                    }
+                    Assert.Equal("WR:1:0:4:500/XXXXXXXXXXXXXXX1", row.Cells[aTab[2]].Value);
                 }
             }
         }
@@ -181,6 +214,29 @@ namespace ProfileEditor.Tests
         {
             form.GetType().GetMethod("buttonOk_Click", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action, answering OK to every message box it shows; returns their captions.
+        /// </summary>
+        private static List<string> Answer(Action action)
+        {
+            Form[] aOpen = Application.OpenForms.Cast<Form>().ToArray();
+            List<string> lstCaptions = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Except(aOpen).Where(x => x.DialogResult == DialogResult.None).ToArray())
+                    {
+                        lstCaptions.Add(box.Text);
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return lstCaptions;
         }
 
         #endregion
