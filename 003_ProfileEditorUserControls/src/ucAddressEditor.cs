@@ -2355,6 +2355,9 @@ namespace ProfileEditor.UserControls
         {
             if (disposing && (components != null))
             {
+                // Lets go of the shared DefaultViews LoadDefaults bound (the chain clears
+                // cmbLogicCode first), or this editor's handlers refilter them under the next one.
+                cmbModule.DataSource = cmbRegType.DataSource = cmbPriority.DataSource = cmbDataType.DataSource = cmbLogicCode.DataSource = null;
                 components.Dispose();
             }
             base.Dispose(disposing);

@@ -47,6 +47,16 @@ namespace ProfileEditor.Tests
             Assert.Equal("F32:2:0:4:3000#2", row.Cells["ADDRESS"].Value);
             Assert.Equal(3000, Convert.ToInt32(row.Cells["REGISTER1"].Value));
 
+            // The next editor of the session, on a tag without an address, starts with a register type.
+            row = TagRow("", "ADDRESS");
+            using (frmEditAddress form = new frmEditAddress(row, AddressFormType.Address, "MODBUSTCP"))
+            {
+                Assert.NotEqual("", form.Controls.Find("cmbRegType", true).Single().Text);
+                ((NumericUpDown)form.Controls.Find("updownReg1", true).Single()).Value = 3002;
+                Assert.Empty(Answer(() => ClickOk(form)));
+                Assert.True(form.UpdateRow());
+            }
+            Assert.Equal("F32:2:0:4:3002#2:C0", row.Cells["ADDRESS"].Value);
         }
 
         [Fact]
