@@ -292,7 +292,8 @@ namespace ProfileEditor.UserControls
         public virtual Boolean UpdateRow()
         {
             // Writes the built address and its derived columns into the row only when the address
-            // text differs; an unchanged or invalid address returns false.
+            // text differs; an unchanged valid address (one typed into the cell, then accepted in
+            // the editor) still returns true, so the page saves it; an invalid one returns false.
             if (!IsReady) { return false; }
             String AddressValue = _addressParser.BuildAddress();
             if (!_addressParser.IsValid) { return false; }
@@ -324,6 +325,7 @@ namespace ProfileEditor.UserControls
                     }
                     return true;
                 }
+                return true;
             }
             return false;
         }

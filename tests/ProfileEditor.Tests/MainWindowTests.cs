@@ -158,6 +158,25 @@ namespace ProfileEditor.Tests
             }
         }
 
+        [Fact]
+        public void DeviceTypeTags_ModbusAddressTypedIntoTheCellAndAcceptedInTheEditorIsSaved()
+        {
+            ucFunctionality page = OpenMainWindow();
+            SelectGroup("Current");
+            DataGridViewRow row = GridRow(page, "Current B");
+            // The typed address is refused by the grid, which offers the editor ("No" here); the
+            // "..." button then opens it pre-filled and it is accepted with OK.
+            Assert.Single(Answer(() => row.Cells["ADDRESS"].Value = "F32:2:0:4:3002#2", DialogResult.No));
+            DataGridView grid = page.SelectedSetupOption.dataGridView;
+            Assert.Single(Answer(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["EditAddress"].Index, row.Index) }), DialogResult.OK));
+            ClickMenu("menuItemFile", "menuItemSave");
+
+            DeviceTypes dsFile = new DeviceTypes();
+            dsFile.ReadXml(Path.Combine(GlobalVariables.strDeviceTypesLocation, "Meter A.xml"));
+            Assert.Equal("F32:2:0:4:3002#2", dsFile.RealTimeTag.Single(x => x.TagID == "2").Address);
+        }
+
         #endregion
 
         #region Project
