@@ -1934,7 +1934,6 @@ namespace ProfileEditor.UserControls
 
             LoadComboBoxPriority();
 
-            // Setting Checked does not raise Click. It only marks the starting mode.
             if (string.IsNullOrEmpty(_TagToEdit))
             {
                 radioButtonCreateNew.Checked = true;
@@ -1955,6 +1954,8 @@ namespace ProfileEditor.UserControls
                 LoadTag(_OriginalTagRow);
                 TagHasChanged = true;
             }
+            // Setting Checked does not raise Click, and Mono clicks no option on first focus.
+            radioButton_Click(radioButtonCreateNew.Checked ? radioButtonCreateNew : radioButtonEditExisting, null);
         }
 
         /// <summary>

@@ -375,14 +375,17 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
-        public void CustomTags_RefusesATagWithoutAName()
+        public void CustomTags_RefusesATagWithoutANameOrGroup()
         {
             using (frmAddEditTagOld form = new frmAddEditTagOld())
             {
                 form.Show();
                 FillTag(form, "Frequency");
                 Find(form, "textBoxTagName").Text = "";
-                Assert.Single(Answer(() => ((Button)Find(form, "buttonSave")).PerformClick(), DialogResult.OK));
+                Assert.Equal(new[] { "Missing Tag" }, Answer(() => ((Button)Find(form, "buttonSave")).PerformClick(), DialogResult.OK));
+                Find(form, "textBoxTagName").Text = "Frequency";
+                ((ComboBox)Find(form, "comboBoxGroup")).SelectedIndex = -1;
+                Assert.Equal(new[] { "Missing Group" }, Answer(() => ((Button)Find(form, "buttonSave")).PerformClick(), DialogResult.OK));
             }
             Assert.Empty(SavedNames("CustomTags.xml", "TagDisplayName"));
         }
