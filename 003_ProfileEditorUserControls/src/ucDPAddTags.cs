@@ -761,8 +761,8 @@ namespace ProfileEditor.UserControls
             else if (e.ColumnIndex == dgvcolDeviceTag.Index)
             {
                 // The checkbox edit is committed first so the cell value read below includes this
-                // click.
-                if (dgvTags.IsCurrentRowDirty) { dgvTags.EndEdit(); }
+                // click. Mono's check box cell enters edit mode but never marks the row dirty.
+                if (dgvTags.IsCurrentRowDirty || dgvTags.IsCurrentCellInEditMode) { dgvTags.EndEdit(); }
 
                 object cellValue = row.Cells[dgvcolDeviceTag.Index].Value;
                 if (cellValue != null)

@@ -436,8 +436,9 @@ namespace ProfileEditor.UserControls
 
             // CellContentClick fires before a checkbox toggle is committed to the bound item.
             // EndEdit pushes the new value first, so SetAll and SetSelectAllValues read the state
-            // the user just clicked rather than the previous one.
-            if (dgvTags.IsCurrentCellDirty)
+            // the user just clicked rather than the previous one. Mono's check box cell enters
+            // edit mode but never marks the cell dirty.
+            if (dgvTags.IsCurrentCellDirty || dgvTags.IsCurrentCellInEditMode)
             {
                 dgvTags.EndEdit();
             }

@@ -127,6 +127,54 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
+        public void DeviceProfiles_WizardSavesDeviceTypesSharingATagWithTheTickAndSelectAll()
+        {
+            int iCurrentTags;
+            using (frmAddEditDeviceProfile form = new frmAddEditDeviceProfile())
+            {
+                form.Show();
+                Button btnNext = (Button)Find(form, "btnNext");
+                btnNext.PerformClick();
+                Find(form, "textBoxDeviceProfileName").Text = "Profile B";
+                btnNext.PerformClick();
+                TreeView tvDeviceList = (TreeView)Find(form, "tvDeviceList");
+                foreach (string strDeviceType in new[] { "Meter A", "Meter I" })
+                {
+                    tvDeviceList.SelectedNode = tvDeviceList.Nodes.Find(strDeviceType, true).Single();
+                    ((Button)Find(form, "btnSelect")).PerformClick();
+                }
+                btnNext.PerformClick();
+                // All of Meter A's tags and Meter I's Current A, ticked as Meter I's own.
+                TreeView tvDevices = (TreeView)Find(form, "tvDevices");
+                foreach (TreeNode node in new[] { tvDevices.Nodes["Meter A"], tvDevices.Nodes["Meter I"].Nodes["Current"].Nodes["Current A"] })
+                {
+                    tvDevices.SelectedNode = node;
+                    ((Button)Find(form, "btnSelect")).PerformClick();
+                }
+                DataGridView dgvTags = (DataGridView)Find(form, "dgvTags");
+                ClickCell(dgvTags.Rows.Cast<DataGridViewRow>().Single(x => "Meter I".Equals(x.Cells[0].Value)).Cells["dgvcolDeviceTag"]);
+                Assert.Empty(Answer(() => btnNext.PerformClick(), DialogResult.OK));
+
+                // Settings: "(Select All)" of PC Based in the group Current.
+                TreeView tvGroups = (TreeView)Find(form, "tvGroups");
+                tvGroups.SelectedNode = tvGroups.Nodes["Current"];
+                dgvTags = (DataGridView)Find(form, "dgvTags");
+                iCurrentTags = dgvTags.Rows.Count - 1;
+                ClickCell(dgvTags.Rows[0].Cells["dgvcolPCBased"]);
+                ((CheckBox)Find(form, "cbClose")).Checked = true;
+                btnNext.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            DeviceProfiles dsFile = new DeviceProfiles();
+            dsFile.ReadXml(Path.Combine(GlobalVariables.strDeviceProfilesLocation, "Profile B.xml"));
+            DeviceProfiles.RealTimeTagRow tag = dsFile.RealTimeTag.Single(x => x.IsDeviceTypeTag);
+            Assert.Equal("Meter I", tag.RealTimeTagsRow.DeviceTypeRow.DeviceTypeDisplayName);
+            Assert.Equal(2, dsFile.RealTimeTag.Count(x => x.TagID == tag.TagID));
+            Assert.Equal(iCurrentTags, dsFile.PCBasedAlarmTag.Count);
+        }
+
+        [Fact]
         public void ExportCSV_EachPageWritesTheTagsItShows()
         {
             Environment.CurrentDirectory = _strDataFolder;
@@ -528,6 +576,20 @@ namespace ProfileEditor.Tests
             Control box = Find(form, strName);
             box.Text = strText;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.End) });
+        }
+
+        /// <summary>
+        /// Clicks the middle of the cell's content (a check box) as the mouse does.
+        /// </summary>
+        private static void ClickCell(DataGridViewCell cell)
+        {
+            System.Drawing.Rectangle rect = cell.DataGridView.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+            System.Drawing.Rectangle content = cell.ContentBounds;
+            MouseEventArgs args = new MouseEventArgs(MouseButtons.Left, 1, rect.X + content.X + content.Width / 2, rect.Y + content.Y + content.Height / 2, 0);
+            foreach (string strMethod in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(Control).GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell.DataGridView, new object[] { args });
+            }
         }
 
         private static Control Find(Control parent, string strName)
