@@ -29,6 +29,11 @@ namespace ProfileEditor
         /// </summary>
         private ucFunctionality _CurrentFunctionality;
 
+        /// <summary>
+        /// Set while Mono selects node after node as it clears the tree.
+        /// </summary>
+        private bool _bTreeClearing;
+
         private PLResourceManager _UserControlsResources = new PLResourceManager("ProfileEditor.UserControls", false);
         #endregion
 
@@ -167,8 +172,11 @@ namespace ProfileEditor
 
         private void treeViewTags_BeforeSelect(object sender, TreeViewCancelEventArgs e)
         {
+            // Mono selects the next node while it clears the tree, once the selected node has left
+            // it; no grid is written back or loaded then.
+            _bTreeClearing = this.treeViewTags.SelectedNode != null && this.treeViewTags.SelectedNode.Index == -1;
             // A tree just filled has no selection, and no grid of its own to write back.
-            if (this.treeViewTags.SelectedNode != null)
+            if (this.treeViewTags.SelectedNode != null && !_bTreeClearing)
             {
                 _CurrentFunctionality.SaveDataGrid();
             }
@@ -176,6 +184,10 @@ namespace ProfileEditor
 
         private void treeViewTags_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            if (_bTreeClearing)
+            {
+                return;
+            }
             GlobalVariables.selectedNode = e.Node;
             if (_CurrentFunctionality.SelectedSetupOption != null)
             {

@@ -469,7 +469,10 @@ namespace ProfileEditor.UserControls
         // With no node to select, the grid is loaded directly. Only the Parameters tab fills it in
         // that state.
         GlobalVariables.selectedNode = null;
+        // Filling the grid is no change (Mono reports each added row as a changed cell).
+        bool bChanged = _bDeviceProfileChanged;
         LoadDataGrid();        
+        _bDeviceProfileChanged = bChanged;
       }
       
       GlobalVariables.treeViewTags.EndUpdate();

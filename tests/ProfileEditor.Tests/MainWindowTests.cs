@@ -127,6 +127,22 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
+        public void DeviceProfiles_ParametersTabKeepsTheStoredValuesThroughASave()
+        {
+            DeviceProfiles.DriverRow driver = GlobalVariables.dsDeviceProfiles.Driver.AddDriverRow(GlobalVariables.dsDeviceProfiles.DeviceType.Single(), "PWRMODBUS");
+            GlobalVariables.dsDeviceProfiles.Parameter.AddParameterRow(driver, "Word Order", "1", false, string.Empty);
+            OpenMainWindow();
+            ucFunctionality page = ShowPage(1, "Profile A");
+            page.SetupOptionTab.SelectedTab = page.SetupOptionTab.TabPages["Parameters"];
+            ClickMenu("menuItemFile", "menuItemSave");
+            DeviceProfiles dsFile = new DeviceProfiles();
+            dsFile.ReadXml(Path.Combine(GlobalVariables.strDeviceProfilesLocation, "Profile A.xml"));
+            Assert.Equal("1", dsFile.Parameter.Single().Value);
+            // Nothing is left to save, so Exit asks nothing.
+            Assert.False(page.FunctionalityChanged);
+        }
+
+        [Fact]
         public void DeviceProfiles_WizardSavesDeviceTypesSharingATagWithTheTickAndSelectAll()
         {
             int iCurrentTags;
