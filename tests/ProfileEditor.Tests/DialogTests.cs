@@ -53,7 +53,7 @@ namespace ProfileEditor.Tests
             {
                 Assert.NotEqual("", form.Controls.Find("cmbRegType", true).Single().Text);
                 ((NumericUpDown)form.Controls.Find("updownReg1", true).Single()).Value = 3002;
-                Assert.Empty(Answer(() => ClickOk(form)));
+                Assert.Empty(MainWindowTests.Answer(() => ClickOk(form), DialogResult.OK));
                 Assert.True(form.UpdateRow());
             }
             Assert.Equal("F32:2:0:4:3002#2:C0", row.Cells["ADDRESS"].Value);
@@ -144,7 +144,7 @@ namespace ProfileEditor.Tests
                         form.Show();
                         ((NumericUpDown)form.Controls.Find("updownReg1", true).Single()).Value = 500;
                         ((Button)form.Controls.Find("btnBM10", true).Single()).PerformClick();
-                        Assert.Empty(Answer(() => ClickOk(form)));
+                        Assert.Empty(MainWindowTests.Answer(() => ClickOk(form), DialogResult.OK));
                         Assert.True(form.UpdateRow());
                     }
                     Assert.Equal("WR:1:0:4:500/XXXXXXXXXXXXXXX1", row.Cells[aTab[2]].Value);
@@ -224,29 +224,6 @@ namespace ProfileEditor.Tests
         {
             form.GetType().GetMethod("buttonOk_Click", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Runs the action, answering OK to every message box it shows; returns their captions.
-        /// </summary>
-        private static List<string> Answer(Action action)
-        {
-            Form[] aOpen = Application.OpenForms.Cast<Form>().ToArray();
-            List<string> lstCaptions = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Except(aOpen).Where(x => x.DialogResult == DialogResult.None).ToArray())
-                    {
-                        lstCaptions.Add(box.Text);
-                        box.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return lstCaptions;
         }
 
         #endregion

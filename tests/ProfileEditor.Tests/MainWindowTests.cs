@@ -616,7 +616,7 @@ namespace ProfileEditor.Tests
         /// <summary>
         /// Runs the action and gives every window it opens the answer; returns their captions.
         /// </summary>
-        private static List<string> Answer(Action action, DialogResult answer)
+        internal static List<string> Answer(Action action, DialogResult answer)
         {
             Form[] aOpen = Application.OpenForms.Cast<Form>().ToArray();
             List<string> lstCaptions = new List<string>();
