@@ -327,8 +327,8 @@ namespace ProfileEditor.UserControls
         {
             switch (Worker.GetNodeType(treeNode))
             {
-                case ImportItemType.Tag: return LetUserEditTag(treeNode);
-                case ImportItemType.DeviceType: return LetUserEditDeviceType(treeNode);
+                case ImportItemType.Tag: return LetUserEditTag(Worker, treeNode);
+                case ImportItemType.DeviceType: return LetUserEditDeviceType(Worker, treeNode);
                 case ImportItemType.Unit: return LetUserEditUnit(treeNode);
                 case ImportItemType.DeviceProfile: return LetUserEditDeviceProfile(treeNode);                
             }
@@ -386,14 +386,14 @@ namespace ProfileEditor.UserControls
             return false;
         }
 
-        private bool LetUserEditDeviceType(TreeNode treeNode)
+        internal static bool LetUserEditDeviceType(IImportWorker worker, TreeNode treeNode)
         {
-            using (var deviceTypeDialog = new frmAddEditDeviceTypeSimple(Worker.GetRow<DeviceTypeRow>(treeNode)))
+            using (var deviceTypeDialog = new frmAddEditDeviceTypeSimple(worker.GetRow<DeviceTypeRow>(treeNode)))
             {
                 if (deviceTypeDialog.ShowDialog() == DialogResult.OK)
                 {
                     var row = deviceTypeDialog._CurrentDeviceTypeRow;
-                    Worker.UpdateRow(treeNode, row);
+                    worker.UpdateRow(treeNode, row);
                     return true;
                 }
             }
@@ -414,14 +414,14 @@ namespace ProfileEditor.UserControls
             return false;
         }
 
-        private bool LetUserEditTag(TreeNode treeNode)
+        internal static bool LetUserEditTag(IImportWorker worker, TreeNode treeNode)
         {
-            using (var tagsDialog = new frmAddEditTagOld(Worker.GetRow<TagRow>(treeNode), Worker.ImportUnits))
+            using (var tagsDialog = new frmAddEditTagOld(worker.GetRow<TagRow>(treeNode), worker.ImportUnits))
             {
                 if (tagsDialog.ShowDialog() == DialogResult.OK)
                 {
                     var tagRow = tagsDialog.EditedTag;
-                    Worker.UpdateRow(treeNode, tagRow);
+                    worker.UpdateRow(treeNode, tagRow);
                     return true;
                 }
             }

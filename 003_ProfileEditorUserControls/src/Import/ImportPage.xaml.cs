@@ -190,26 +190,8 @@ namespace ProfileEditor.UserControls.Import
         {
             switch (_worker.GetNodeType(node))
             {
-                case ImportItemType.Tag:
-                    using (frmAddEditTagOld tagsDialog = new frmAddEditTagOld(_worker.GetRow<ProfileEditor.Data.Tags.TagRow>(node), _worker.ImportUnits))
-                    {
-                        if (tagsDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                        {
-                            _worker.UpdateRow(node, tagsDialog.EditedTag);
-                            return true;
-                        }
-                    }
-                    break;
-                case ImportItemType.DeviceType:
-                    using (frmAddEditDeviceTypeSimple deviceTypeDialog = new frmAddEditDeviceTypeSimple(_worker.GetRow<ProfileEditor.Data.DeviceTypes.DeviceTypeRow>(node)))
-                    {
-                        if (deviceTypeDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                        {
-                            _worker.UpdateRow(node, deviceTypeDialog._CurrentDeviceTypeRow);
-                            return true;
-                        }
-                    }
-                    break;
+                case ImportItemType.Tag: return ucImportMaster.LetUserEditTag(_worker, node);
+                case ImportItemType.DeviceType: return ucImportMaster.LetUserEditDeviceType(_worker, node);
             }
             return false;
         }
