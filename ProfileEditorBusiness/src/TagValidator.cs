@@ -13,9 +13,10 @@ namespace ProfileEditor.Business
     {
         #region Private Fields
         /// <summary>
-        /// An IEC name starts with a letter and holds letters, digits and underscores.
+        /// An IEC name holds letters, digits, underscores and backslashes, which stand for the dots
+        /// of an imported name. ValidateIECNameFirstCharacter checks that it starts with a letter.
         /// </summary>
-        private static readonly Regex _rgxIECName = new Regex("^[A-Za-z0-9_]*$");
+        private static readonly Regex _rgxIECName = new Regex(@"^[A-Za-z0-9_\\]*$");
         /// <summary>
         /// A display name is not empty and holds no quote, comma or control character.
         /// </summary>

@@ -159,6 +159,9 @@ namespace ProfileEditor.Tests
 
             Tags.TagRow newTag = GlobalVariables.dsCustomTags.Tag.Single();
             Assert.Equal("MMXU1.Hz", newTag.FullIECTagName);
+            // The IEC name is in the form the tag dialog saves, and passes the tag rule.
+            Assert.Equal("MMXU1\\Hz", newTag.IECTagName);
+            Assert.True(new TagValidator(newTag, newTag.TagID, newTag.Type, new[] { GlobalVariables.dsTags, GlobalVariables.dsCustomTags }).ValidateIECName());
             DeviceTypes.DeviceTypeRow deviceType = GlobalVariables.dsDeviceTypes.DeviceType.Single(x => x.DeviceTypeName == "Meter1");
             Assert.Equal("IEC61850", deviceType.GetDriverRows().Single().DriverName);
 

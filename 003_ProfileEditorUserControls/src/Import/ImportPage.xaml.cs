@@ -39,7 +39,7 @@ namespace ProfileEditor.UserControls.Import
             treeView.ReMatchItemCommand = treeView.MatchItemCommand;
             treeView.UnmatchItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => _worker.UnMatch(leaf)));
             treeView.IgnoreItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => _worker.IgnoreItem(leaf)));
-            treeView.NewItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => _worker.CreateNew(leaf)));
+            treeView.NewItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => CreateNew(new MatchMergeEventArgs(leaf, null, null))));
             treeView.NewAllItemCommand = new clsRelayCommand(x => ChangeSelected(CreateNewAll));
             _lstFilters.Add(new TagUnmatchedFilter());
             _lstFilters.Add(new TagPartialMatchFilter());
@@ -123,7 +123,7 @@ namespace ProfileEditor.UserControls.Import
             {
                 if (enumerator.Current.Data.Status == ImportItemStatus.NoMatch && !(enumerator.Current.Data is ImportGroup))
                 {
-                    _worker.CreateNew(enumerator.Current);
+                    CreateNew(new MatchMergeEventArgs(enumerator.Current, null, null));
                 }
             }
         }

@@ -746,7 +746,7 @@ namespace ProfileEditor.Business.ImportExport
                 row.TagID = string.Empty;
                 row.Type = "0";
                 row.TagDisplayName = item.Name;
-                row.IECTagName = item.Name;
+                row.IECTagName = item.Name.Replace('.', '\\');
                 row.FullIECTagName = item.Name;
                 row.CitectFormat = bMeasured ? "####.##" : "#";
                 row.DataType = bMeasured ? "REAL" : "DIGITAL";
