@@ -39,7 +39,7 @@ namespace ProfileEditor.UserControls.Import
             treeView.ReMatchItemCommand = treeView.MatchItemCommand;
             treeView.UnmatchItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => _worker.UnMatch(leaf)));
             treeView.IgnoreItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => _worker.IgnoreItem(leaf)));
-            treeView.NewItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => CreateNew(new MatchMergeEventArgs(leaf, null, null))));
+            treeView.NewItemCommand = new clsRelayCommand(x => ChangeSelected(leaf => CreateNew(leaf, false)));
             treeView.NewAllItemCommand = new clsRelayCommand(x => ChangeSelected(CreateNewAll));
             _lstFilters.Add(new TagUnmatchedFilter());
             _lstFilters.Add(new TagPartialMatchFilter());
@@ -123,7 +123,7 @@ namespace ProfileEditor.UserControls.Import
             {
                 if (enumerator.Current.Data.Status == ImportItemStatus.NoMatch && !(enumerator.Current.Data is ImportGroup))
                 {
-                    CreateNew(new MatchMergeEventArgs(enumerator.Current, null, null));
+                    CreateNew(enumerator.Current, false);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace ProfileEditor.UserControls.Import
                 };
                 match.ItemNewlyCreated += (sender, e) =>
                 {
-                    CreateNew(e);
+                    CreateNew(e.Leaf, e.Force);
                     form.DialogResult = System.Windows.Forms.DialogResult.OK;
                 };
                 form.Text = _selectedLeaf.Name;
@@ -169,17 +169,17 @@ namespace ProfileEditor.UserControls.Import
         /// As in ucImportMaster: a forced create, or an item that fails validation, goes through
         /// the item's edit dialog; a cancelled dialog leaves the item unmatched.
         /// </summary>
-        private void CreateNew(MatchMergeEventArgs e)
+        private void CreateNew(TreeLeaf<IImportItem> leaf, bool force)
         {
             // The worker's dialog rows are reached through a node holding the item, as ucImportMatch makes.
-            System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(e.Leaf.Name) { Tag = e.Leaf.Data };
-            if ((!e.Force && _worker.ValidateNode(node)) || EditDialogSuccess(node))
+            System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(leaf.Name) { Tag = leaf.Data };
+            if ((!force && _worker.ValidateNode(node)) || EditDialogSuccess(node))
             {
-                _worker.CreateNew(e.Leaf);
+                _worker.CreateNew(leaf);
             }
             else
             {
-                _worker.UnMatch(e.Leaf);
+                _worker.UnMatch(leaf);
             }
         }
 
