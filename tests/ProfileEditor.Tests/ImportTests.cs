@@ -162,6 +162,7 @@ namespace ProfileEditor.Tests
             // The IEC name is in the form the tag dialog saves, and passes the tag rule.
             Assert.Equal("MMXU1\\Hz", newTag.IECTagName);
             Assert.True(new TagValidator(newTag, newTag.TagID, newTag.Type, new[] { GlobalVariables.dsTags, GlobalVariables.dsCustomTags }).ValidateIECName());
+            Assert.Equal("Miscellaneous", clsDALlib.LookUpGroupName(newTag.RTMetadataField2));
             DeviceTypes.DeviceTypeRow deviceType = GlobalVariables.dsDeviceTypes.DeviceType.Single(x => x.DeviceTypeName == "Meter1");
             Assert.Equal("IEC61850", deviceType.GetDriverRows().Single().DriverName);
 

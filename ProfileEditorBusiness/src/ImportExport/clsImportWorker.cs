@@ -759,6 +759,8 @@ namespace ProfileEditor.Business.ImportExport
                 {
                     row[column] = 0;
                 }
+                // The group the tag dialog gives a new tag.
+                row.RTMetadataField2 = GlobalVariables.dsMetadataFields.RealTimeSelection.First(x => x.Name == "Miscellaneous").ID;
                 item._rowImport = row;
             }
             else if (item is ImportDeviceType)
