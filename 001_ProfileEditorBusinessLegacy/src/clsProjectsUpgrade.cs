@@ -330,6 +330,7 @@ namespace ProfileEditor.Business.Legacy
                 }
                 // add version info
                 pProjectsTo.Version.AddVersionRow(newRow, projFrom.Version[0].ProductVersion, projFrom.Version[0].FileVersion);
+                bSuccess = true;
                 // add custom tags first
                 MergeCustomTagRows(pProjectsTo, oldRow, newRow);
                 // add custom units
@@ -415,8 +416,8 @@ namespace ProfileEditor.Business.Legacy
         }
 
         /// <summary>
-        /// bSuccess is threaded through and overwritten by each nested call. Its final value
-        /// reflects whether any driver row was copied, not whether every copy succeeded.
+        /// bSuccess is threaded through and overwritten by each nested call. A project with a
+        /// version row is already marked successful, and driver rows only keep it true.
         /// </summary>
         private static bool MergeDeviceProfileRows(Projects pProjectsTo, bool bSuccess, Projects.ProjectRow oldprojRow, Projects.ProjectRow newprojRow)
         {
@@ -478,7 +479,7 @@ namespace ProfileEditor.Business.Legacy
         {
             foreach (Projects.DriverRow drvRow in oldDeviceTypeRow.GetDriverRows())
             {
-                // Reaching a driver row is what marks the merge as successful.
+                // Reaching a driver row also marks the merge as successful.
                 bSuccess = true;
                 // driver done
                 // insert a row
