@@ -87,8 +87,9 @@ namespace ProfileEditor.UserControls.Import
             // the same node objects as the tree, so visibility changes show up there.
             _defaultFilterViewModel = new ObservableCollection<HierarchicalStringViewModel>(_viewModel.TreeDataItemsSource);
             // Categories come from the first filter only, and all devices are assumed to share
-            // them. This throws when no SCLImportFilter exists, because FirstOrDefault gives null.
-            _viewModel.FunctionalConstraints = new ObservableCollection<string>(filters.FirstOrDefault().FunctionalConstraints.OrderBy(fc => fc));
+            // them. When no SCLImportFilter exists the category list stays empty.
+            SCLImportFilter firstFilter = filters.FirstOrDefault();
+            _viewModel.FunctionalConstraints = new ObservableCollection<string>(firstFilter == null ? Enumerable.Empty<string>() : firstFilter.FunctionalConstraints.OrderBy(fc => fc));
             // "CO" is preselected when the first filter offers it. Otherwise nothing is selected.
             lstFunctionalConstraints.SelectedItem = _viewModel.FunctionalConstraints.FirstOrDefault(fc => fc == "CO");
         }
@@ -122,6 +123,10 @@ namespace ProfileEditor.UserControls.Import
             foreach (HierarchicalStringViewModel iedNode in _defaultFilterViewModel)
             {
                 iedNode.Visible = isVisible;
+                foreach (HierarchicalStringViewModel child in iedNode.VisualChildren)
+                    child.Visible = isVisible;
+                foreach (HierarchicalStringViewModel child in iedNode.Children)
+                    child.Visible = isVisible;
             }
         }
 
@@ -156,9 +161,8 @@ namespace ProfileEditor.UserControls.Import
                 IEnumerable<HierarchicalStringViewModel> filteredRcb = _defaultFilterViewModel.Where(vm => vm.Name.ToLowerInvariant().Contains(parentFilter));
                 if (filteredRcb.Count() > 0)
                 {
-                        // Blocks hidden here are only made visible again when their block list is
-                        // reset. SetNodesVisibile resets devices only, so a hidden block stays
-                        // hidden after the text changes.
+                        // Blocks hidden here are made visible again by SetNodesVisibile, which
+                        // resets devices and their blocks when the text changes.
                         foreach (HierarchicalStringViewModel child in filteredRcb.SelectMany(r => r.VisualChildren.Where(c => !c.Name.ToLowerInvariant().Contains(childFilter))))
                         {
                             child.Visible = false;
@@ -235,6 +239,7 @@ namespace ProfileEditor.UserControls.Import
 
         private void SetUserSelectedFilters()
         {
+            if (_filters == null) return;
             var user = _filters.OfType<SCLImportFilter>();
             // Only ticked items whose checkbox is shown count. In category mode that means devices
             // only, and in report block mode blocks only, so ticks left over from the other mode
