@@ -25,8 +25,8 @@ namespace ProfileEditor.UserControls.Import
 
 
         /// <summary>
-        /// This node has no container. Until a mouse press on an arrow is captured, a click event
-        /// carries this node instead of a real row.
+        /// This node has no container. It is replaced by the row's node when an arrow is pressed
+        /// or clicked.
         /// </summary>
         VirtualizedNodeViewModel _clickedNodeViewModelObject = new VirtualizedNodeViewModel("name", null);
 
@@ -257,11 +257,12 @@ namespace ProfileEditor.UserControls.Import
         }
 
         /// <summary>
-        /// Uses the node captured by previewMouseLeftButtonDown, which tunnels before Click fires,
-        /// so a mouse click reports its own row.
+        /// Uses the node bound to the arrow that raised Click, so mouse and keyboard clicks
+        /// report their own row.
         /// </summary>
         private void ToggleButtonClick(object sender, RoutedEventArgs e)
         {
+            _clickedNodeViewModelObject = ((FrameworkElement)e.OriginalSource).DataContext as VirtualizedNodeViewModel;
             RaiseItemToggleButtonClickedEvent(_clickedNodeViewModelObject);
         }
 
@@ -323,8 +324,8 @@ namespace ProfileEditor.UserControls.Import
     }
 
     /// <summary>
-    /// Carries the node whose expand arrow raised ItemToggleButtonClicked. It can be the
-    /// container-less node when no arrow press was captured.
+    /// Carries the node whose expand arrow raised ItemToggleButtonClicked. It is null when the
+    /// arrow's DataContext is not a node.
     /// </summary>
     public class ToggleButtonClickRoutedEventArgs : RoutedEventArgs
     {
