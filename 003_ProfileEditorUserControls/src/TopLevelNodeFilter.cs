@@ -58,7 +58,7 @@ namespace ProfileEditor.UserControls
 
             // Matching is by path in the result tree's lookup, so only nodes found by the last
             // UpdateFilter pass.
-            return _filterResultTree.NodeLookup.ContainsKey(node.Path);
+            return _filterResultTree != null && _filterResultTree.NodeLookup.ContainsKey(node.Path);
         }
     }
 }
