@@ -101,14 +101,16 @@ namespace ProfileEditor.UserControls
             }
             if (nextOrPrevious == PREVIOUS)
             {
-                // Going back from either substation page returns the cached page instead of a new
-                // one, so its state is kept.
+                // Going back from either substation page returns a cached page instead of a new
+                // one, so its state is kept; the filter page goes back to the saved chooser.
                 if (current is uc61850ImportFilter || current is ucImportMasterNew)
                 {
                     // The saved chooser shows its error before it is shown again; this covers a
                     // failed import start that sends the user back.
                     if (previousImportFileChooser != null)
                         previousImportFileChooser.ShowError();
+                    if (current is uc61850ImportFilter && previousImportFileChooser != null)
+                        return previousImportFileChooser;
                     // This may be null if no forward move has happened yet in this process.
                     return previousControlCache;
                 }
