@@ -197,9 +197,9 @@ namespace ProfileEditor.UserControls
       private bool DeviceProfileAlreadyExists(string DeviceProfileName)
       {
          // A name clashes if it equals either the display name or the ProfileName of any loaded
-         // row. The == comparison is ordinal, so it is case-sensitive.
+         // row. The comparison ignores letter case, as file names do.
          var rowQuery = from DeviceProfileRow x in GlobalVariables.dsDeviceProfiles.DeviceProfile
-                        where x.DeviceProfileDisplayName == DeviceProfileName || x.ProfileName == DeviceProfileName
+                        where string.Equals(x.DeviceProfileDisplayName, DeviceProfileName, StringComparison.OrdinalIgnoreCase) || string.Equals(x.ProfileName, DeviceProfileName, StringComparison.OrdinalIgnoreCase)
                         select x;
 
          // When editing, the profile's own row is left out by id, so it may keep its current name.
