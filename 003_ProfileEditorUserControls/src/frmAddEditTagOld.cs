@@ -1092,7 +1092,7 @@ namespace ProfileEditor.UserControls
                 TagParts = _TagToEdit.Split('_');
             }
 
-            LoadTagsList(tagToEditName, TagParts);
+            tagToEditName = LoadTagsList(tagToEditName, TagParts);
 
             SetSelectedTagComboBox(tagToEditName);
             Cursor = Cursors.Default;
@@ -1601,7 +1601,7 @@ namespace ProfileEditor.UserControls
                 }
             }
 
-            return failedBecauseOfImportUnitUse;
+            return failedBecauseOfImportUnitUse && tagValidator.ValidateIECName() && tagValidator.ValidateTagDisplayName();
         }
 
         #endregion
