@@ -1064,7 +1064,8 @@ namespace ProfileEditor.UserControls
                 return;
 
             _editMode = EditMode.Delete;
-            RemoveUnit();
+            if (RemoveUnit() == false)
+                _editMode = EditMode.None;
 
         }
         private void CMUnitCmds_EditBase_Click(object sender, EventArgs e)
@@ -1188,6 +1189,14 @@ namespace ProfileEditor.UserControls
                 // This raises AfterSelect again. The key then equals _lastTreeNodeKey, so that
                 // call returns at once.
                 treeViewUnits.SelectedNode = tns[0];
+            }
+            else if (treeViewUnits.SelectedNode != thisNode)
+            {
+                // The save selected another node. Selecting the clicked node again lets the nested
+                // call set up the commands, the grid and the key for it.
+                if (thisNode.TreeView == treeViewUnits)
+                    treeViewUnits.SelectedNode = thisNode;
+                return;
             }
             else
             {
