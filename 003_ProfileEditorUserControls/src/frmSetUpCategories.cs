@@ -99,7 +99,7 @@ namespace ProfileEditor.UserControls
             }
 
             //  Category name duplicates an existing category
-            if (CategoryAlreadyExists(this.textBoxCategoryName.Text.Trim()))
+            if (CategoryAlreadyExists(this.textBoxCategoryName.Text.Trim()) && !(_CurrentCategoryRadioButton.Name == "radioButtonEditExistingCategory" && _CurrentCategoryRow != null && string.Equals(this.textBoxCategoryName.Text.Trim(), _CurrentCategoryRow.CategoryDisplayName.Trim(), StringComparison.OrdinalIgnoreCase)))
             {
                 RtlMessageBox.Show(this, this._UserControlsResources.GetString("frmsetupcategories.duplicatecategory"), this._UserControlsResources.GetString("frmsetupcategories.duplicatecategory2"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.textBoxCategoryName.Select();
@@ -134,7 +134,7 @@ namespace ProfileEditor.UserControls
             }
 
             //  Subcategory name duplicates an existing subcategory
-            if (SubcategoryAlreadyExists(this.textBoxSubcategoryName.Text.Trim()))
+            if (SubcategoryAlreadyExists(this.textBoxSubcategoryName.Text.Trim()) && !(_CurrentSubcategoryRadioButton.Name == "radioButtonEditExistingSubcategory" && _CurrentSubcategoryRow != null && string.Equals(this.textBoxSubcategoryName.Text.Trim(), _CurrentSubcategoryRow.SubcategoryDisplayName.Trim(), StringComparison.OrdinalIgnoreCase)))
             {
                 RtlMessageBox.Show(this, this._UserControlsResources.GetString("frmsetupcategories.duplicatesubcategory"), this._UserControlsResources.GetString("frmsetupcategories.duplicatesubcategory2"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.textBoxSubcategoryName.Select();
@@ -554,9 +554,12 @@ namespace ProfileEditor.UserControls
             LoadCategory();
             this.comboBoxCategories.Select();
 
-            _IgnoreSelectedIndexChanged = true;
-            LoadSubcategoriesList(_bHideSubcategoriesUsedInDeviceTypes);
-            GetSubcategoryRow();
+            if (!this.radioButtonCreateNewSubcategory.Checked)
+            {
+                _IgnoreSelectedIndexChanged = true;
+                LoadSubcategoriesList(_bHideSubcategoriesUsedInDeviceTypes);
+                GetSubcategoryRow();
+            }
 
             _bCategoryChanged = false;
 
@@ -624,9 +627,12 @@ namespace ProfileEditor.UserControls
             LoadSubcategory();
             this.comboBoxSubcategories.Select();
 
-            _IgnoreSelectedIndexChanged = true;
-            LoadCategoriesList(_bHideCategoriesUsedInDeviceTypes);
-            GetCategoryRow();
+            if (!this.radioButtonCreateNewCategory.Checked)
+            {
+                _IgnoreSelectedIndexChanged = true;
+                LoadCategoriesList(_bHideCategoriesUsedInDeviceTypes);
+                GetCategoryRow();
+            }
 
             _bSubcategoryChanged = false;
 
