@@ -526,11 +526,15 @@ namespace ProfileEditor.UserControls
             }
             // Save is cleared before switching to Edit Existing so the switch does not ask to save
             // again. If the mode is already Edit Existing, the click handler returns early and the
-            // combo is not rebuilt.
+            // combo is not rebuilt. While another mode button is being clicked, the switch is
+            // skipped so the clicked mode's handler sets the mode.
             buttonSave.Enabled = false;
 
-            radioButtonEditExisting.Checked = true;
-            radioButtonEditExisting_Click(null, null);
+            if (_CurrentRadioButton == null || _CurrentRadioButton.Checked)
+            {
+                radioButtonEditExisting.Checked = true;
+                radioButtonEditExisting_Click(null, null);
+            }
 
             return true;
         }
