@@ -22,7 +22,7 @@ namespace ProfileEditor.UserControls
         /// </summary>
         private void RespondToStartImportFinish(object sender, RunWorkerCompletedEventArgs runWorkerCompletedEventArgs)
         {
-            if (Worker.ImportStartSuccess)
+            if (runWorkerCompletedEventArgs.Error == null && Worker.ImportStartSuccess)
             {
                 // Move to next screen
                 InvokeNextFormEvent(this, new EventArgs());
@@ -30,6 +30,10 @@ namespace ProfileEditor.UserControls
             else
             {
                 // Stay on the same screen
+                if (runWorkerCompletedEventArgs.Error != null)
+                {
+                    MessageBox.Show(runWorkerCompletedEventArgs.Error.Message);
+                }
                 InvokePreviousFormEvent(this, new EventArgs());
             }
             // Unsubscribing here pairs with the subscription in StartImport, so repeated submits
