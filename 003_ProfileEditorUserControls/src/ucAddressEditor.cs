@@ -792,6 +792,7 @@ namespace ProfileEditor.UserControls
             _errorMsg = "";
             _addressParser = new clsAddressParser(_DriverRow, pAddressValue);
             rbDec.Checked = true;
+            rbRegister_Click(null, null);
 
             // Cleared so the data type handler below selects no logic code; SetLogicCode chooses
             // it afterwards.
