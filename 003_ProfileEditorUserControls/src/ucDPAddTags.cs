@@ -359,7 +359,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.RealTimeTagRow rtRow in rtsRow.GetRealTimeTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList)) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList, "0")) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -372,7 +372,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.ControlTagRow ctRow in ctsRow.GetControlTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, ctRow.TagID, ctRow.Type, ctRow.TagIDOverride, ctRow.IsDeviceTypeTag, setSelectedList)) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, ctRow.TagID, ctRow.Type, ctRow.TagIDOverride, ctRow.IsDeviceTypeTag, setSelectedList, "2")) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -385,7 +385,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.OnBoardAlarmTagRow obRow in obsRow.GetOnBoardAlarmTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, obRow.TagID, obRow.Type, obRow.TagIDOverride, obRow.IsDeviceTypeTag, setSelectedList)) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, obRow.TagID, obRow.Type, obRow.TagIDOverride, obRow.IsDeviceTypeTag, setSelectedList, "1")) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -398,7 +398,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.ResetTagRow rtRow in rtsRow.GetResetTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList)) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList, "3")) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -420,10 +420,15 @@ namespace ProfileEditor.UserControls
 
         private bool AddTagToList(ProfileEditor.Data.DeviceProfiles.DeviceTypeRow dpDeviceType, string TagID, string TagType, string OverrideID, bool IsDeviceTypeTag, bool setSelectedList)
         {
+            return AddTagToList(dpDeviceType, TagID, TagType, OverrideID, IsDeviceTypeTag, setSelectedList, TagType);
+        }
+
+        private bool AddTagToList(ProfileEditor.Data.DeviceProfiles.DeviceTypeRow dpDeviceType, string TagID, string TagType, string OverrideID, bool IsDeviceTypeTag, bool setSelectedList, string OverrideType)
+        {
             ProfileEditor.Data.Tags.TagRow tagRow = ProfileEditor.Business.clsDALlib.LookUpTag(TagID, TagType);
             if (tagRow == null) { return false; }
 
-            ProfileEditor.Data.Tags.TagRow tagOverrideRow = ProfileEditor.Business.clsDALlib.LookUpTag(OverrideID, TagType);
+            ProfileEditor.Data.Tags.TagRow tagOverrideRow = ProfileEditor.Business.clsDALlib.LookUpTag(OverrideID, OverrideType);
             // A missing override tag falls back to the tag itself, so TagOverrideRow is never
             // null.
             if (tagOverrideRow == null) { tagOverrideRow = tagRow; }
