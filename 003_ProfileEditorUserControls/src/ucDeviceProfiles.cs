@@ -342,7 +342,7 @@ namespace ProfileEditor.UserControls
       {
         gridView.Rows.Clear();
       }
-      if (_CurrentDeviceProfile == null || ucSetupOption == null)
+      if (_CurrentDeviceProfile == null || _CurrentDeviceProfileRow == null || ucSetupOption == null)
       {
         return;
       }
@@ -922,12 +922,12 @@ namespace ProfileEditor.UserControls
               if (!_slControlTags.Contains(strGroupName))
               {
                 SortedList groupTags = new SortedList();
-                // SortedList keys are display names, so a second tag with the same display name in
-                // one group throws ArgumentException. Print and CreateCSV catch and log it.
+                // SortedList keys are display names, so a tag with the same display name in one
+                // group is listed only once.
                 groupTags.Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 _slControlTags.Add(strGroupName, groupTags);
               }
-              else
+              else if (!((SortedList)_slControlTags[strGroupName]).Contains(tag.TagDisplayName))
               {
                 ((SortedList)_slControlTags[strGroupName]).Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 iTagCount++;
@@ -1065,7 +1065,7 @@ namespace ProfileEditor.UserControls
                 groupTags.Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 _slOnBoardAlarmTags.Add(strGroupName, groupTags);
               }
-              else
+              else if (!((SortedList)_slOnBoardAlarmTags[strGroupName]).Contains(tag.TagDisplayName))
               {
                 ((SortedList)_slOnBoardAlarmTags[strGroupName]).Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 iTagCount++;
@@ -1109,7 +1109,7 @@ namespace ProfileEditor.UserControls
                   groupTags.Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                   _slPCBasedTags.Add(strGroupName, groupTags);
                 }
-                else
+                else if (!((SortedList)_slPCBasedTags[strGroupName]).Contains(tag.TagDisplayName))
                 {
                   ((SortedList)_slPCBasedTags[strGroupName]).Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                   iTagCount++;
@@ -1200,7 +1200,7 @@ namespace ProfileEditor.UserControls
                 groupTags.Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 _slRealTimeTags.Add(strGroupName, groupTags);
               }
-              else
+              else if (!((SortedList)_slRealTimeTags[strGroupName]).Contains(tag.TagDisplayName))
               {
                 ((SortedList)_slRealTimeTags[strGroupName]).Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 iTagCount++;
@@ -1242,7 +1242,7 @@ namespace ProfileEditor.UserControls
 
                 _slResetTags.Add(strGroupName, groupTags);
               }
-              else
+              else if (!((SortedList)_slResetTags[strGroupName]).Contains(tag.TagDisplayName))
               {
                 ((SortedList)_slResetTags[strGroupName]).Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                 iTagCount++;
@@ -1312,7 +1312,7 @@ namespace ProfileEditor.UserControls
                   groupTags.Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                   _slTrendTags.Add(strGroupName, groupTags);
                 }
-                else
+                else if (!((SortedList)_slTrendTags[strGroupName]).Contains(tag.TagDisplayName))
                 {
                   ((SortedList)_slTrendTags[strGroupName]).Add(tag.TagDisplayName, tag.TagID + "_" + tag.Type);
                   iTagCount++;
