@@ -66,9 +66,9 @@ namespace ProfileEditor.UserControls
         public void LoadDataRow(DataGridViewRow gridRow)
         {
             _GridRow = gridRow;
+            _bReady = true;
 
-            // Returns without loading when the row is null, is not in a grid, or an earlier load
-            // cleared the ready flag.
+            // Returns without loading when the row is null or is not in a grid.
             if (!IsReady)
                 return;
 
@@ -281,7 +281,7 @@ namespace ProfileEditor.UserControls
 
                 // The result depends only on the address cell, whichever column was edited. An
                 // empty address shows the message and returns Required.
-                if (!string.IsNullOrEmpty(_GridRow.Cells[sColumn].Value.ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(_GridRow.Cells[sColumn].Value)))
                 {
                     return AddressUpdateStatus.Updated;
                 }
