@@ -135,17 +135,15 @@ namespace ProfileEditor.UserControls
 
         private static ImageList GetImageListForTree()
         {
-            using (var imageList = new ImageList())
-            {
-                imageList.Images.Add("green_check", Properties.Resources.green_check_small);
-                imageList.Images.Add("yellow_warning", Properties.Resources.yellow_warning_small);
-                imageList.Images.Add("red_x", Properties.Resources.red_x_small);
-                imageList.Images.Add("red_minus", Properties.Resources.red_minus_small);
-                imageList.Images.Add("blue_circle", Properties.Resources.blue_circle_small);
-                imageList.Images.Add("yellow_arrow_right", Properties.Resources.yellowArrowRight_small);
-                imageList.Images.Add("yellow_arrow_down", Properties.Resources.yellowArrowDown_small);
-                return imageList;
-            }
+            var imageList = new ImageList();
+            imageList.Images.Add("green_check", Properties.Resources.green_check_small);
+            imageList.Images.Add("yellow_warning", Properties.Resources.yellow_warning_small);
+            imageList.Images.Add("red_x", Properties.Resources.red_x_small);
+            imageList.Images.Add("red_minus", Properties.Resources.red_minus_small);
+            imageList.Images.Add("blue_circle", Properties.Resources.blue_circle_small);
+            imageList.Images.Add("yellow_arrow_right", Properties.Resources.yellowArrowRight_small);
+            imageList.Images.Add("yellow_arrow_down", Properties.Resources.yellowArrowDown_small);
+            return imageList;
         }
 
         /// <summary>
@@ -643,7 +641,11 @@ namespace ProfileEditor.UserControls
                 case ImportNavigationModes.None: return false;
                 case ImportNavigationModes.PartiallyMatched: return item.Status == ImportItemStatus.PartialMatch;
                 case ImportNavigationModes.Unmatched: return item.Status == ImportItemStatus.NotMatched;
-                default: return false;
+                default:
+                    return (mode.Has(ImportNavigationModes.Ignored) && TreeNodeIsNavigationType(tn, ImportNavigationModes.Ignored))
+                        || (mode.Has(ImportNavigationModes.Matched) && TreeNodeIsNavigationType(tn, ImportNavigationModes.Matched))
+                        || (mode.Has(ImportNavigationModes.PartiallyMatched) && TreeNodeIsNavigationType(tn, ImportNavigationModes.PartiallyMatched))
+                        || (mode.Has(ImportNavigationModes.Unmatched) && TreeNodeIsNavigationType(tn, ImportNavigationModes.Unmatched));
             }
         }
         #endregion mode logic
