@@ -83,7 +83,7 @@ namespace ProfileEditor.UserControls
         {
             _GridRow = gridRow;
 
-            if (!IsReady)
+            if (_DriverRow == null || _GridRow == null || _GridRow.DataGridView == null)
             {
                 return;
             }
@@ -230,11 +230,16 @@ namespace ProfileEditor.UserControls
             }
 
             // The parser is created even for an empty address, so UpdateRow always has one.
-            // Returning early leaves the controls at their defaults.
+            // An empty address resets the controls to their minimum values before returning.
             _addressParser = new clsOnboardAlarmParser(_DriverRow, pAddressString);
 
             if (String.IsNullOrEmpty(pAddressString))
             {
+                checkBoxHex.Checked = false;
+                numFile.Value = numFile.Minimum;
+                numUniqueID.Value = numUniqueID.Minimum;
+                checkBoxHasSubID.Checked = false;
+                numUniqueSubID.Value = numUniqueSubID.Minimum;
                 return;
             }
 
