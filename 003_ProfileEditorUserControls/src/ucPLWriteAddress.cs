@@ -63,10 +63,13 @@ namespace ProfileEditor.UserControls
                 ucAddressEditor._UserControlsResources.GetString("ucaddresseditor.nullbitmask");
 
             // Only logic codes marked as control or block write are offered.
-            _logicCodesRowFilterAND =
-                " AND (" +
-                GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 1 OR " +
-                GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 1)";
+            if (GlobalVariables.dsLogicCodes != null)
+            {
+                _logicCodesRowFilterAND =
+                    " AND (" +
+                    GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 1 OR " +
+                    GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 1)";
+            }
 
             cmbDataType.Enabled = false;
             cbBitmask.Enabled = false;
