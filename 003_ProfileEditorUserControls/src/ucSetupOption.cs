@@ -409,14 +409,17 @@ namespace ProfileEditor.UserControls
                 for (int i = 0; i < rowArrayProperty.Length; i++)
                 {
                     PropertyRow rowProperty = rowArrayProperty[i];
+                    DataGridViewColumn column = dataGridView1.Columns[rowProperty.Name];
 
-                    // Visibility is set by position, so column i must have come from property i in
-                    // the same order LoadDataGridColumns created them. Advanced columns are shown
+                    // Visibility is set on the column whose Name matches the property, and a
+                    // property that created no column is skipped. Advanced columns are shown
                     // only when advanced settings are on; others are always shown.
+                    if (column == null)
+                        continue;
                     if (!rowProperty.Advanced || (rowProperty.Advanced & DisplayAdvancedSettings))
-                        dataGridView1.Columns[i].Visible = true;
+                        column.Visible = true;
                     else
-                        dataGridView1.Columns[i].Visible = false;
+                        column.Visible = false;
                 }
             }
             else if (rowArrayProperties.Length == 0)
