@@ -92,8 +92,8 @@ namespace ProfileEditor.UserControls.Import
                 return false;
 
             // Membership is looked up by node path in the tree built by the last UpdateFilter
-            // call, so that call must have run with a non-null tree first.
-            return _filterResultTree.NodeLookup.ContainsKey(node.Path);
+            // call; before one has run with a non-null tree, no node matches.
+            return _filterResultTree != null && _filterResultTree.NodeLookup.ContainsKey(node.Path);
         }
 
         public override bool IsUpdated
