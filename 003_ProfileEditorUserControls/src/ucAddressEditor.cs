@@ -65,8 +65,11 @@ namespace ProfileEditor.UserControls
             _nullBitMask = _UserControlsResources.GetString("ucaddresseditor.nullbitmask");
             // Starts with " AND " because it is appended to a Data_Type_ID clause; it drops
             // control and block-write logic codes from the list.
-            _logicCodesRowFilterAND = " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 0" +
-                " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 0";
+            if (GlobalVariables.dsLogicCodes != null)
+            {
+                _logicCodesRowFilterAND = " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 0" +
+                    " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 0";
+            }
 
             cmbDataType.Enabled = false;
             cbBitmask.Enabled = false;
