@@ -151,6 +151,16 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
+        public void Project72_WithoutDeviceProfiles_IsMerged()
+        {
+            Projects source = new Projects();
+            source.Version.AddVersionRow(source.Project.AddProjectRow(false, "new", "T3", "T3", "Default"), "1.0.0", "7.2.4");
+            Projects target = new Projects();
+            Assert.True(clsProjectsUpgrade.UpgradeProject(source, target, null, StrongCipher.UNENCRYPTED, _cipher));
+            Assert.Equal("T3", Assert.Single(target.Project).ProjectName);
+        }
+
+        [Fact]
         public void DeviceType72_IsMergedUnchanged()
         {
             DeviceTypes source = Read<DeviceTypes>(Data("Upgrade", "DeviceType72.xml"));
