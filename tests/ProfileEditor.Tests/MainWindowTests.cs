@@ -108,6 +108,19 @@ namespace ProfileEditor.Tests
         }
 
         [Fact]
+        public void DeviceProfiles_WizardRefusesTheNameOfAnotherProfileInAnyCase()
+        {
+            using (frmAddEditDeviceProfile form = new frmAddEditDeviceProfile())
+            {
+                form.Show();
+                Button btnNext = (Button)Find(form, "btnNext");
+                btnNext.PerformClick();
+                Find(form, "textBoxDeviceProfileName").Text = "profile a";
+                Assert.Single(Answer(() => btnNext.PerformClick(), DialogResult.OK));
+            }
+        }
+
+        [Fact]
         public void DeviceProfiles_WizardDeleteRemovesTheProfileAndItsFile()
         {
             using (frmAddEditDeviceProfile form = new frmAddEditDeviceProfile())
@@ -188,6 +201,11 @@ namespace ProfileEditor.Tests
             Assert.Equal("Meter I", tag.RealTimeTagsRow.DeviceTypeRow.DeviceTypeDisplayName);
             Assert.Equal(2, dsFile.RealTimeTag.Count(x => x.TagID == tag.TagID));
             Assert.Equal(iCurrentTags, dsFile.PCBasedAlarmTag.Count);
+
+            // Its print preview opens: the shared tag is listed once in its group.
+            OpenMainWindow();
+            ShowPage(1, "Profile B");
+            Assert.NotEmpty(Answer(() => ClickMenu("menuItemFile", "menuItemPrint"), DialogResult.Cancel));
         }
 
         [Fact]
@@ -303,6 +321,10 @@ namespace ProfileEditor.Tests
                 List<string> lstSaved = SavedNames("DeviceTypeCategories.xml", "CategoryDisplayName");
                 Assert.Contains("Protection Relays", lstSaved);
                 Assert.DoesNotContain("Relays", lstSaved);
+                // Only the letter case changes: the category is no duplicate of itself.
+                Type(form, "textBoxCategoryName", "Protection relays");
+                Assert.Empty(Answer(() => ((Button)Find(form, "buttonSave")).PerformClick(), DialogResult.OK));
+                Assert.Contains("Protection relays", SavedNames("DeviceTypeCategories.xml", "CategoryDisplayName"));
 
                 ((RadioButton)Find(form, "radioButtonDeleteCategory")).PerformClick();
                 ComboBox combo = (ComboBox)Find(form, "comboBoxCategories");
@@ -327,6 +349,24 @@ namespace ProfileEditor.Tests
                 Assert.Equal(-1, ((ComboBox)Find(form, "comboBoxCategories")).FindStringExact("Power Meters"));
                 Assert.NotEqual(-1, ((ComboBox)Find(form, "comboBoxSubcategories")).FindStringExact("Spare"));
             }
+        }
+
+        [Fact]
+        public void Categories_NewCategoryAndSubcategorySavedTogetherLeaveTheOthers()
+        {
+            using (frmSetUpCategories form = new frmSetUpCategories())
+            {
+                form.Show();
+                Type(form, "textBoxSubcategoryName", "Spare");
+                ((Button)Find(form, "buttonSave")).PerformClick();
+                ((RadioButton)Find(form, "radioButtonCreateNewSubcategory")).PerformClick();
+                Type(form, "textBoxCategoryName", "Relays");
+                Type(form, "textBoxSubcategoryName", "Other");
+                ((Button)Find(form, "buttonSave")).PerformClick();
+            }
+            List<string> lstSaved = SavedNames("DeviceTypeCategories.xml", "SubcategoryDisplayName");
+            Assert.Contains("Spare", lstSaved);
+            Assert.Contains("Other", lstSaved);
         }
 
         [Fact]
