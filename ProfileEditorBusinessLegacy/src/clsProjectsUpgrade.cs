@@ -349,35 +349,35 @@ namespace ProfileEditor.Business.Legacy
 
         private static void MergeCustomTagRows(Projects pProjectsTo, Projects.ProjectRow oldprojRow, Projects.ProjectRow newprojRow)
         {
-            foreach (Projects.CustomTagsRow customTagRow in oldprojRow.GetCustomTagsRows())
+            foreach (Projects.CustomTagsRow customTagsRow in oldprojRow.GetCustomTagsRows())
             {
                 Projects.CustomTagsRow newCustomTagsRow = pProjectsTo.CustomTags.AddCustomTagsRow(newprojRow);
-                foreach (Projects.CustomTagRow customTagsRow in customTagRow.GetCustomTagRows())
+                foreach (Projects.CustomTagRow customTagRow in customTagsRow.GetCustomTagRows())
                 {
                     // Arguments follow the generated AddCustomTagRow parameter order, not column
                     // order. The parent row (newCustomTagsRow) sits in the middle of the list, so
                     // new columns must be inserted at the matching position.
-                    pProjectsTo.CustomTag.AddCustomTagRow(customTagsRow.TagDisplayName, customTagsRow.CitectFormat,
-                        customTagsRow.DataType, customTagsRow.TagDescription, customTagsRow.EngUnits, customTagsRow.IECTagName,
-                        customTagsRow.Priority, customTagsRow.ShortName, customTagsRow.TagName, newCustomTagsRow, customTagsRow.TagID,
-                        customTagsRow.Eng_TagDisplayName, customTagsRow.Eng_TagDescription, customTagsRow.IgnoreConv, customTagsRow.RTMetadataField1,
-                        customTagsRow.RTMetadataField2, customTagsRow.RTMetadataField3, customTagsRow.RTMetadataField4, customTagsRow.RTMetadataField5,
-                        customTagsRow.RTMetadataField6, customTagsRow.RTMetadataField7, customTagsRow.OBMetadataField1, customTagsRow.OBMetadataField2,
-                        customTagsRow.OBMetadataField3, customTagsRow.OBMetadataField4, customTagsRow.OBMetadataField5, customTagsRow.OBMetadataField6,
-                        customTagsRow.On_String, customTagsRow.Off_String, customTagsRow.Type);
+                    pProjectsTo.CustomTag.AddCustomTagRow(customTagRow.TagDisplayName, customTagRow.CitectFormat,
+                        customTagRow.DataType, customTagRow.TagDescription, customTagRow.EngUnits, customTagRow.IECTagName,
+                        customTagRow.Priority, customTagRow.ShortName, customTagRow.TagName, newCustomTagsRow, customTagRow.TagID,
+                        customTagRow.Eng_TagDisplayName, customTagRow.Eng_TagDescription, customTagRow.IgnoreConv, customTagRow.RTMetadataField1,
+                        customTagRow.RTMetadataField2, customTagRow.RTMetadataField3, customTagRow.RTMetadataField4, customTagRow.RTMetadataField5,
+                        customTagRow.RTMetadataField6, customTagRow.RTMetadataField7, customTagRow.OBMetadataField1, customTagRow.OBMetadataField2,
+                        customTagRow.OBMetadataField3, customTagRow.OBMetadataField4, customTagRow.OBMetadataField5, customTagRow.OBMetadataField6,
+                        customTagRow.On_String, customTagRow.Off_String, customTagRow.Type);
                 }
             }
         }
 
         private static void MergeCustomUnitRows(Projects pProjectsTo, Projects.ProjectRow oldprojRow, Projects.ProjectRow newprojRow)
         {
-            foreach (Projects.CustomUnitsRow customUnitRow in oldprojRow.GetCustomUnitsRows())
+            foreach (Projects.CustomUnitsRow customUnitsRow in oldprojRow.GetCustomUnitsRows())
             {
                 Projects.CustomUnitsRow newCustomUnitsRow = pProjectsTo.CustomUnits.AddCustomUnitsRow(newprojRow);
-                foreach (Projects.CustomUnitRow customUnitsRow in customUnitRow.GetCustomUnitRows())
+                foreach (Projects.CustomUnitRow customUnitRow in customUnitsRow.GetCustomUnitRows())
                 {
-                    pProjectsTo.CustomUnit.AddCustomUnitRow(customUnitsRow.Id, customUnitsRow.BaseUnitId, customUnitsRow.Name,
-                        customUnitsRow.DisplayName, customUnitsRow.Multiplier, customUnitsRow.Offset, newCustomUnitsRow);
+                    pProjectsTo.CustomUnit.AddCustomUnitRow(customUnitRow.Id, customUnitRow.BaseUnitId, customUnitRow.Name,
+                        customUnitRow.DisplayName, customUnitRow.Multiplier, customUnitRow.Offset, newCustomUnitsRow);
                 }
             }
         }
@@ -391,9 +391,9 @@ namespace ProfileEditor.Business.Legacy
                 {
                     pProjectsTo.UnitTemplateUnit.AddUnitTemplateUnitRow(utuRow.BaseUnitId, utuRow.SelectedUnitId, newUnitTemplateRow);
                 }
-                foreach (Projects.UnitExceptionRow utuRow in unitTemplateRow.GetUnitExceptionRows())
+                foreach (Projects.UnitExceptionRow ueRow in unitTemplateRow.GetUnitExceptionRows())
                 {
-                    pProjectsTo.UnitException.AddUnitExceptionRow(utuRow.TagId, utuRow.SelectedUnitId, utuRow.ApplyConversion,
+                    pProjectsTo.UnitException.AddUnitExceptionRow(ueRow.TagId, ueRow.SelectedUnitId, ueRow.ApplyConversion,
                         newUnitTemplateRow);
                 }
             }
@@ -583,20 +583,20 @@ namespace ProfileEditor.Business.Legacy
             foreach (Projects.ResetTagsRow rstTagsRow in oldDriverRow.GetResetTagsRows())
             {
                 Projects.ResetTagsRow newResetTagsRow = pProjectsTo.ResetTags.AddResetTagsRow(newDriverRow);
-                foreach (Projects.ResetTagRow propTagRow in rstTagsRow.GetResetTagRows())
+                foreach (Projects.ResetTagRow rstTagRow in rstTagsRow.GetResetTagRows())
                 {
-                    pProjectsTo.ResetTag.AddResetTagRow(propTagRow.Command, propTagRow.TagID, propTagRow.Type, newResetTagsRow,
-                        propTagRow.Overridden_Data_Type);
+                    pProjectsTo.ResetTag.AddResetTagRow(rstTagRow.Command, rstTagRow.TagID, rstTagRow.Type, newResetTagsRow,
+                        rstTagRow.Overridden_Data_Type);
                 }
             }
         }
 
         private static void MergeDeviceParameterRows(Projects pProjectsTo, Projects.DriverRow oldDriverRow, Projects.DriverRow newDriverRow)
         {
-            foreach (Projects.DeviceParameterRow propTagRow in oldDriverRow.GetDeviceParameterRows())
+            foreach (Projects.DeviceParameterRow devParamRow in oldDriverRow.GetDeviceParameterRows())
             {
-                pProjectsTo.DeviceParameter.AddDeviceParameterRow(newDriverRow, propTagRow.Name, propTagRow.Value,
-                    propTagRow.UserDefined, propTagRow.Source);
+                pProjectsTo.DeviceParameter.AddDeviceParameterRow(newDriverRow, devParamRow.Name, devParamRow.Value,
+                    devParamRow.UserDefined, devParamRow.Source);
             }
             foreach (Projects.DeviceParameterDefaultsRow dpdRow in oldDriverRow.GetDeviceParameterDefaultsRows())
             {
@@ -774,32 +774,32 @@ namespace ProfileEditor.Business.Legacy
 
         private static void UpgradeV10CustomTagRows(ProjectsV72 newdsProject, ProjectsV10.ProjectRow oldprojRow, ProjectsV72.ProjectRow newprojRow)
         {
-            foreach (ProjectsV10.CustomTagsRow customTagRow in oldprojRow.GetCustomTagsRows())
+            foreach (ProjectsV10.CustomTagsRow customTagsRow in oldprojRow.GetCustomTagsRows())
             {
                 ProjectsV72.CustomTagsRow newCustomTagsRow = newdsProject.CustomTags.AddCustomTagsRow(newprojRow);
-                foreach (ProjectsV10.CustomTagRow customTagsRow in customTagRow.GetCustomTagRows())
+                foreach (ProjectsV10.CustomTagRow customTagRow in customTagsRow.GetCustomTagRows())
                 {
-                    newdsProject.CustomTag.AddCustomTagRow(customTagsRow.TagDisplayName, customTagsRow.CitectFormat,
-                        customTagsRow.DataType, customTagsRow.TagDescription, customTagsRow.EngUnits, customTagsRow.IECTagName,
-                        customTagsRow.Priority, customTagsRow.ShortName, customTagsRow.TagName, newCustomTagsRow, customTagsRow.TagID,
-                        customTagsRow.Eng_TagDisplayName, customTagsRow.Eng_TagDescription, customTagsRow.IgnoreConv, customTagsRow.RTMetadataField1,
-                        customTagsRow.RTMetadataField2, customTagsRow.RTMetadataField3, customTagsRow.RTMetadataField4, customTagsRow.RTMetadataField5,
-                        customTagsRow.RTMetadataField6, customTagsRow.RTMetadataField7, customTagsRow.OBMetadataField1, customTagsRow.OBMetadataField2,
-                        customTagsRow.OBMetadataField3, customTagsRow.OBMetadataField4, customTagsRow.OBMetadataField5, customTagsRow.OBMetadataField6,
-                        customTagsRow.On_String, customTagsRow.Off_String, customTagsRow.Type);
+                    newdsProject.CustomTag.AddCustomTagRow(customTagRow.TagDisplayName, customTagRow.CitectFormat,
+                        customTagRow.DataType, customTagRow.TagDescription, customTagRow.EngUnits, customTagRow.IECTagName,
+                        customTagRow.Priority, customTagRow.ShortName, customTagRow.TagName, newCustomTagsRow, customTagRow.TagID,
+                        customTagRow.Eng_TagDisplayName, customTagRow.Eng_TagDescription, customTagRow.IgnoreConv, customTagRow.RTMetadataField1,
+                        customTagRow.RTMetadataField2, customTagRow.RTMetadataField3, customTagRow.RTMetadataField4, customTagRow.RTMetadataField5,
+                        customTagRow.RTMetadataField6, customTagRow.RTMetadataField7, customTagRow.OBMetadataField1, customTagRow.OBMetadataField2,
+                        customTagRow.OBMetadataField3, customTagRow.OBMetadataField4, customTagRow.OBMetadataField5, customTagRow.OBMetadataField6,
+                        customTagRow.On_String, customTagRow.Off_String, customTagRow.Type);
                 }
             }
         }
 
         private static void UpgradeV10CustomUnitRows(ProjectsV72 newdsProject, ProjectsV10.ProjectRow oldprojRow, ProjectsV72.ProjectRow newprojRow)
         {
-            foreach (ProjectsV10.CustomUnitsRow customUnitRow in oldprojRow.GetCustomUnitsRows())
+            foreach (ProjectsV10.CustomUnitsRow customUnitsRow in oldprojRow.GetCustomUnitsRows())
             {
                 ProjectsV72.CustomUnitsRow newCustomUnitsRow = newdsProject.CustomUnits.AddCustomUnitsRow(newprojRow);
-                foreach (ProjectsV10.CustomUnitRow customUnitsRow in customUnitRow.GetCustomUnitRows())
+                foreach (ProjectsV10.CustomUnitRow customUnitRow in customUnitsRow.GetCustomUnitRows())
                 {
-                    newdsProject.CustomUnit.AddCustomUnitRow(customUnitsRow.Id, customUnitsRow.BaseUnitId, customUnitsRow.Name,
-                        customUnitsRow.DisplayName, customUnitsRow.Multiplier, customUnitsRow.Offset, newCustomUnitsRow);
+                    newdsProject.CustomUnit.AddCustomUnitRow(customUnitRow.Id, customUnitRow.BaseUnitId, customUnitRow.Name,
+                        customUnitRow.DisplayName, customUnitRow.Multiplier, customUnitRow.Offset, newCustomUnitsRow);
                 }
             }
         }
@@ -833,21 +833,21 @@ namespace ProfileEditor.Business.Legacy
                         newdsProject.ProfileVersion.AddProfileVersionRow(newDeviceProfileRow, versionRow.ProductVersion,
                             versionRow.FileVersion);
                     }
-                    ProjectsV72.DeviceTypeRow drvRow;
+                    ProjectsV72.DeviceTypeRow newDeviceTypeRow;
                     ProjectsV72.DriverRow driverRow;
                     // in older versions all device profiles had a single device type
-                    drvRow = newdsProject.DeviceType.AddDeviceTypeRow(newDeviceProfileRow, devProfileRow.DeviceTypeDisplayName);
+                    newDeviceTypeRow = newdsProject.DeviceType.AddDeviceTypeRow(newDeviceProfileRow, devProfileRow.DeviceTypeDisplayName);
                     // in older versions the driver name was associated with the profile. Nothing
                     // really changed apart from the hierarchy
-                    driverRow = newdsProject.Driver.AddDriverRow(drvRow, devProfileRow.Driver, false, false);
+                    driverRow = newdsProject.Driver.AddDriverRow(newDeviceTypeRow, devProfileRow.Driver, false, false);
                     // control tags
-                    UpgradeV10ControlRows(newdsProject, newprojRow, devProfileRow, drvRow, driverRow);
+                    UpgradeV10ControlRows(newdsProject, newprojRow, devProfileRow, newDeviceTypeRow, driverRow);
                     // onboard alarm tags
-                    UpgradeV10OnBoardAlarmRows(newdsProject, newprojRow, devProfileRow, drvRow, driverRow);
+                    UpgradeV10OnBoardAlarmRows(newdsProject, newprojRow, devProfileRow, newDeviceTypeRow, driverRow);
                     // real time tags
-                    UpgradeV10RealTimeRows(newdsProject, newprojRow, devProfileRow, drvRow, driverRow);
+                    UpgradeV10RealTimeRows(newdsProject, newprojRow, devProfileRow, newDeviceTypeRow, driverRow);
                     // reset tags
-                    UpgradeV10ResetRows(newdsProject, newprojRow, devProfileRow, drvRow, driverRow);
+                    UpgradeV10ResetRows(newdsProject, newprojRow, devProfileRow, newDeviceTypeRow, driverRow);
                 }
             }
         }
@@ -978,28 +978,28 @@ namespace ProfileEditor.Business.Legacy
             foreach (ProjectsV10.ResetTagsRow rstTagsRow in oldDeviceProfileRow.GetResetTagsRows())
             {
                 ProjectsV72.ResetTagsRow newResetTagsRow = newdsProject.ResetTags.AddResetTagsRow(newDriverRow);
-                foreach (ProjectsV10.ResetTagRow propTagRow in rstTagsRow.GetResetTagRows())
+                foreach (ProjectsV10.ResetTagRow rstTagRow in rstTagsRow.GetResetTagRows())
                 {
-                    newdsProject.ResetTag.AddResetTagRow(propTagRow.Command, propTagRow.TagID, propTagRow.Type, newResetTagsRow,
-                        propTagRow.Overridden_Data_Type);
+                    newdsProject.ResetTag.AddResetTagRow(rstTagRow.Command, rstTagRow.TagID, rstTagRow.Type, newResetTagsRow,
+                        rstTagRow.Overridden_Data_Type);
                     // add device type tags that were previously not there
-                    if (newdsProject.DeviceTypeTag.FindByDeviceType_IdTypeTagID(newDeviceTypeRow.DeviceType_Id, propTagRow.Type,
-                        propTagRow.TagID) == null)
+                    if (newdsProject.DeviceTypeTag.FindByDeviceType_IdTypeTagID(newDeviceTypeRow.DeviceType_Id, rstTagRow.Type,
+                        rstTagRow.TagID) == null)
                     {
-                        newdsProject.DeviceTypeTag.AddDeviceTypeTagRow(newDeviceTypeRow, propTagRow.TagID, propTagRow.Type,
-                            propTagRow.TagID, false);
+                        newdsProject.DeviceTypeTag.AddDeviceTypeTagRow(newDeviceTypeRow, rstTagRow.TagID, rstTagRow.Type,
+                            rstTagRow.TagID, false);
                     }
                     // if custom name exists for the tag, add the name
                     ProjectsV72.TagDisplayNameRow tdRow = newdsProject.TagDisplayName.FindByProject_IdTypeTagID(
-                        newprojRow.Project_Id, propTagRow.Type, propTagRow.TagID);
+                        newprojRow.Project_Id, rstTagRow.Type, rstTagRow.TagID);
                     if (tdRow == null)
                     {
-                        tdRow = newdsProject.TagDisplayName.AddTagDisplayNameRow(newprojRow, propTagRow.TagID, propTagRow.Type,
+                        tdRow = newdsProject.TagDisplayName.AddTagDisplayNameRow(newprojRow, rstTagRow.TagID, rstTagRow.Type,
                             String.Empty);
                     }
-                    if (!propTagRow.IsCustomizedTagDisplayNameNull() && !String.IsNullOrEmpty(propTagRow.CustomizedTagDisplayName))
+                    if (!rstTagRow.IsCustomizedTagDisplayNameNull() && !String.IsNullOrEmpty(rstTagRow.CustomizedTagDisplayName))
                     {
-                        tdRow.DisplayName = propTagRow.CustomizedTagDisplayName;
+                        tdRow.DisplayName = rstTagRow.CustomizedTagDisplayName;
                     }
                 }
             }
