@@ -154,8 +154,7 @@ namespace ProfileEditor.Business.Legacy
             if (directoryFrom.Exists)
             {
                 // Only *.xml files at the top level of the folder are processed.
-                FileInfo[] fiFilesInfo = directoryFrom.GetFiles("*.xml");
-                foreach (FileInfo fileInfo in fiFilesInfo)
+                foreach (FileInfo fileInfo in directoryFrom.GetFiles("*.xml"))
                 {
                     bool isSuccess = false;
                     try
@@ -194,14 +193,14 @@ namespace ProfileEditor.Business.Legacy
         /// </summary>
         static DeviceProfilesV10 GetV10Instance()
         {
-            // Ownership passes to notInst before inst is cleared. The finally block disposes the
+            // Ownership passes to result before inst is cleared. The finally block disposes the
             // instance only if the hand-off did not happen.
             DeviceProfilesV10 inst = null;
-            DeviceProfilesV10 notInst = null;
+            DeviceProfilesV10 result = null;
             try
             {
                 inst = new DeviceProfilesV10();
-                notInst = inst;
+                result = inst;
                 inst = null;
             }
             finally
@@ -209,7 +208,7 @@ namespace ProfileEditor.Business.Legacy
                 if (inst != null)
                     inst.Dispose();
             }
-            return notInst;
+            return result;
         }
 
         /// <summary>
@@ -249,7 +248,7 @@ namespace ProfileEditor.Business.Legacy
 
                 for (int devIndex = 0; devIndex < dpMerge.DeviceProfile.Rows.Count; devIndex++)
                 {
-                    DeviceProfiles.DeviceProfileRow oldDPRow = dpMerge.DeviceProfile[devIndex] as DeviceProfiles.DeviceProfileRow;
+                    DeviceProfiles.DeviceProfileRow oldDPRow = dpMerge.DeviceProfile[devIndex];
                     // A new DeviceProfile row is created for each source row. Rows are appended,
                     // so merging the same source twice gives duplicates.
                     DeviceProfiles.DeviceProfileRow newDPRow = deviceProfilesTo.DeviceProfile.AddDeviceProfileRow(oldDPRow.Locked, oldDPRow.DeviceProfileDescription,
@@ -587,7 +586,7 @@ namespace ProfileEditor.Business.Legacy
                     // one converted realtime tag has that TagID. When none match or several do, it
                     // is dropped without notice.
                     DeviceProfilesV72.RealTimeTagRow[] rows = newdsDeviceProfile.RealTimeTag.Select(newdsDeviceProfile.RealTimeTag.TagIDColumn.ColumnName + " = '" 
-                        + Convert.ToString(pcBasedAlarmTagRow.TagID).Replace("'", "''") + "'") as DeviceProfilesV72.RealTimeTagRow[];
+                        + pcBasedAlarmTagRow.TagID.Replace("'", "''") + "'") as DeviceProfilesV72.RealTimeTagRow[];
                     if (rows != null && rows.Length == 1)
                     {
                         // The alarm type override is set to 0, the same as for onboard alarms.
@@ -606,7 +605,7 @@ namespace ProfileEditor.Business.Legacy
                     // Trends follow the same rule: exactly one realtime tag with the TagID,
                     // otherwise the trend is dropped.
                     DeviceProfilesV72.RealTimeTagRow[] rows = newdsDeviceProfile.RealTimeTag.Select(newdsDeviceProfile.RealTimeTag.TagIDColumn.ColumnName + " = '"
-                        + Convert.ToString(trendTagRow.TagID).Replace("'", "''") + "'") as DeviceProfilesV72.RealTimeTagRow[];
+                        + trendTagRow.TagID.Replace("'", "''") + "'") as DeviceProfilesV72.RealTimeTagRow[];
                     if (rows != null && rows.Length == 1)
                     {
                         // V10 trends had no trend type, so it is stored as an empty string.

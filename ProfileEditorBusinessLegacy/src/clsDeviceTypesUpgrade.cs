@@ -833,22 +833,21 @@ namespace ProfileEditor.Business.Legacy
 
             // The third part of the first 1.0 version is carried over, so "1.0.5" becomes "7.2.5".
             // With no version row, or a value that is not three parts, the result is "7.2.0".
-            string firstMinor = "0";
+            string release = "0";
             if (vRows.Length != 0)
             {
                 // get the first row value
-                string myVersion = vRows[0].FileVersion;
-                string[] fileVersion = myVersion.Split('.');
+                string[] fileVersion = vRows[0].FileVersion.Split('.');
 
                 if (fileVersion.Length == 3)
                 {
-                    firstMinor = fileVersion[2];
+                    release = fileVersion[2];
                 }
             }
 
             // create a V7.2 version
             newdsDeviceType.Version.AddVersionRow(newdtRow, "1.0.0",
-                "7.2." + firstMinor);
+                "7.2." + release);
         }
 
         #endregion
