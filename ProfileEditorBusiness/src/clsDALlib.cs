@@ -298,7 +298,7 @@ namespace ProfileEditor.Business
         {
             foreach (MetadataFields.RealTimeMetadataFieldRow fieldRow in GlobalVariables.dsMetadataFields.RealTimeMetadataField)
             {
-                if (Convert.ToInt32(fieldRow.ID) != fieldId)
+                if (fieldRow.ID != fieldId)
                 {
                     continue;
                 }
@@ -307,7 +307,7 @@ namespace ProfileEditor.Business
                 {
                     foreach (MetadataFields.RealTimeSelectionRow selectionRow in selectionsRow.GetRealTimeSelectionRows())
                     {
-                        if (Convert.ToInt32(selectionRow.ID) == selectionId)
+                        if (selectionRow.ID == selectionId)
                         {
                             return returnName ? selectionRow.Name : selectionRow.DisplayName;
                         }
@@ -325,7 +325,7 @@ namespace ProfileEditor.Business
         {
             foreach (MetadataFields.PCBasedAndOnboardAlarmFieldRow fieldRow in GlobalVariables.dsMetadataFields.PCBasedAndOnboardAlarmField)
             {
-                if (Convert.ToInt32(fieldRow.ID) != fieldId)
+                if (fieldRow.ID != fieldId)
                 {
                     continue;
                 }
@@ -334,7 +334,7 @@ namespace ProfileEditor.Business
                 {
                     foreach (MetadataFields.PCBasedAndOnboardAlarmSelectionRow selectionRow in selectionsRow.GetPCBasedAndOnboardAlarmSelectionRows())
                     {
-                        if (Convert.ToInt32(selectionRow.ID) == selectionId)
+                        if (selectionRow.ID == selectionId)
                         {
                             return returnName ? selectionRow.Name : selectionRow.DisplayName;
                         }
@@ -352,7 +352,7 @@ namespace ProfileEditor.Business
         {
             foreach (MetadataFields.RealTimeMetadataFieldRow fieldRow in GlobalVariables.dsMetadataFields.RealTimeMetadataField)
             {
-                if (Convert.ToInt32(fieldRow.ID) == fieldId)
+                if (fieldRow.ID == fieldId)
                 {
                     return fieldRow.DisplayName;
                 }
@@ -365,7 +365,7 @@ namespace ProfileEditor.Business
         {
             foreach (MetadataFields.PCBasedAndOnboardAlarmFieldRow fieldRow in GlobalVariables.dsMetadataFields.PCBasedAndOnboardAlarmField)
             {
-                if (Convert.ToInt32(fieldRow.ID) == fieldId)
+                if (fieldRow.ID == fieldId)
                 {
                     return fieldRow.DisplayName;
                 }
