@@ -1129,25 +1129,25 @@ namespace ProfileEditor.UserControls
             if (e.KeyChar == (char)Keys.Back)
                 return;//backspace handle it
 
-            bool bEdited = !txt.Text.Contains("-"); //-1.5e-15 aka valid entry
+            bool bNegativeAllowed = !txt.Text.Contains("-"); //-1.5e-15 aka valid entry
 
             //valid number entry
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
-                if (bEdited == true || txt.SelectionStart > 0)
+                if (bNegativeAllowed == true || txt.SelectionStart > 0)
                 {//can't enter a number before the minus sign until it's the only character
                     return;
                 }
             }
 
             // A minus is accepted only as the first character and only once.
-            if (e.KeyChar == '-' && bEdited == true && txt.SelectionStart == 0)
+            if (e.KeyChar == '-' && bNegativeAllowed == true && txt.SelectionStart == 0)
                 return;//start of text
 
             string strDecSep = System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
             if (e.KeyChar.ToString() == strDecSep && !txt.Text.Contains(strDecSep))
             {
-                if (bEdited == true || txt.SelectionStart > 0)
+                if (bNegativeAllowed == true || txt.SelectionStart > 0)
                 {//can't enter a decimal  before the minus sign until it's the only character
                     return;
                 }

@@ -296,7 +296,7 @@ namespace ProfileEditor.UserControls
             {
                 return false;
             }
-            bool canDeleteAny = true;
+            bool allHaveProjects = true;
             foreach (TemplateRow aTemplateRow in pTemplateRows)
             {
                 bool foundAssociatedProject = false;
@@ -309,11 +309,11 @@ namespace ProfileEditor.UserControls
                 }
                 if (!foundAssociatedProject)
                 {
-                    canDeleteAny = false;
+                    allHaveProjects = false;
                     break;
                 }
             }
-            return canDeleteAny;
+            return allHaveProjects;
         }
 
         private void LoadTemplate()

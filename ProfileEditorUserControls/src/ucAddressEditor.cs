@@ -142,7 +142,7 @@ namespace ProfileEditor.UserControls
                     TagRow drTag = clsDALlib.LookUpTag(ss[0], ss[1]);
                     if (drTag != null)
                     {
-                        String DataTypeId = drTag.DataType;
+                        String dataTypeName = drTag.DataType;
                         //Get the current value string for default value
                         String AddressValue = _GridRow.Cells["Address"].Value != null ?
                             _GridRow.Cells["Address"].Value.ToString() : "";
@@ -150,7 +150,7 @@ namespace ProfileEditor.UserControls
                         UnitRow drUnit = GlobalVariables.dsUnits.Unit.FindById(drTag.EngUnits);
                         string unitName = drUnit != null ? drUnit.DisplayName : "";
 
-                        LoadData(drTag.TagDisplayName, unitName, drTag.Priority, DataTypeId, AddressValue);
+                        LoadData(drTag.TagDisplayName, unitName, drTag.Priority, dataTypeName, AddressValue);
                         return;
                     }
                 }
@@ -392,7 +392,7 @@ namespace ProfileEditor.UserControls
                 _errorMsg = _errorMsg.Remove(_errorMsg.LastIndexOf("\r\n"));
         }
 
-        private Boolean ConvBitMaskToButtonText(ref BitMaskValue pBMV, String pButtonText)
+        private Boolean ConvButtonTextToBitMask(ref BitMaskValue pBMV, String pButtonText)
         {
             UInt16? BM1 = 0x0000;
             UInt16? BM0 = 0x0000;
@@ -644,7 +644,7 @@ namespace ProfileEditor.UserControls
                         }
                     }
                 }
-                bLoaded = ConvBitMaskToButtonText(ref pBMV, strBitMask.ToString());
+                bLoaded = ConvButtonTextToBitMask(ref pBMV, strBitMask.ToString());
             }
 
             return (bLoaded);

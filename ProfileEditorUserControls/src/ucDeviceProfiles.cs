@@ -125,8 +125,7 @@ namespace ProfileEditor.UserControls
           return;
         }
 
-        IEnumerable<SetupOptionsRow> setupOptions = GlobalVariables.dsFunctionalities.SetupOptions.Where(x => x.Functionality_Id == GlobalVariables.iCurrentFunctionalityId);
-        _rowSetupOptions = setupOptions.ToArray();
+        _rowSetupOptions = GlobalVariables.dsFunctionalities.SetupOptions.Where(x => x.Functionality_Id == GlobalVariables.iCurrentFunctionalityId).ToArray();
         if (_rowSetupOptions.Length == 0)
         {
           _ePublisher.Publish(new PMOApplicationException("ucDeviceProfiles - CreateCSV(): Unable to find the Setup Options for the current functionality", null, EventLogEntryType.Error));
@@ -498,8 +497,7 @@ namespace ProfileEditor.UserControls
           return;
         }
 
-        IEnumerable<SetupOptionsRow> setupOptions = GlobalVariables.dsFunctionalities.SetupOptions.Where(x => x.Functionality_Id == GlobalVariables.iCurrentFunctionalityId);
-        _rowSetupOptions = setupOptions.ToArray();
+        _rowSetupOptions = GlobalVariables.dsFunctionalities.SetupOptions.Where(x => x.Functionality_Id == GlobalVariables.iCurrentFunctionalityId).ToArray();
         if (_rowSetupOptions.Length == 0)
         {
           _ePublisher.Publish(new PMOApplicationException("ucDeviceProfiles - Print(): Unable to find the Setup Options for the current functionality", null, EventLogEntryType.Error));
@@ -808,8 +806,8 @@ namespace ProfileEditor.UserControls
       {
         // The value is true when no GroupTag row yet has this tag ID and type. A tag shared by
         // several device types is therefore added to the tree only once.
-        bool bBoundTagExist = (from x in _GroupTags.GroupTag where x.TagOverrideID == tag.TagID && x.Type == tag.Type select x).Count() == 0;
-        if (bBoundTagExist)
+        bool bTagNotYetAdded = (from x in _GroupTags.GroupTag where x.TagOverrideID == tag.TagID && x.Type == tag.Type select x).Count() == 0;
+        if (bTagNotYetAdded)
         {
           string strGroupName = clsDALlib.LookUpGroupName(tag.RTMetadataField2);
           _GroupTags.GroupTag.AddGroupTagRow(strTagID, strTagOverrideID, strTagType, strGroupName, bPCBased, bTrend);

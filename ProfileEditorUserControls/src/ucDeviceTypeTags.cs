@@ -461,28 +461,28 @@ namespace ProfileEditor.UserControls
 		}
 
 		/// <summary>
-		/// Ownership moves to tmpStreamReader before streamReader is set to null. The finally block
+		/// Ownership moves to tempWriter before writer is set to null. The finally block
 		/// therefore disposes the writer only if something fails between construction and hand-off.
 		/// The caller owns and disposes the writer it gets back.
 		/// </summary>
 		private static StreamWriter GetStreamWriter(string filepath)
 		{
-			StreamWriter streamReader = null;
-			StreamWriter tmpStreamReader = null;
+			StreamWriter writer = null;
+			StreamWriter tempWriter = null;
 			try
 			{
-				streamReader = new StreamWriter(filepath);
-				tmpStreamReader = streamReader;
-				streamReader = null;
+				writer = new StreamWriter(filepath);
+				tempWriter = writer;
+				writer = null;
 			}
 			finally
 			{
-				if (streamReader != null)
+				if (writer != null)
 				{
-					streamReader.Dispose();
+					writer.Dispose();
 				}
 			}
-			return tmpStreamReader;
+			return tempWriter;
 		}
 
 		public override void Discard()
@@ -1255,18 +1255,18 @@ namespace ProfileEditor.UserControls
 	    		this._bFirstPage = true;
 				this._iPageNum = 1;
 
-				using (PrintDocument document2 = new PrintDocument())
+				using (PrintDocument document = new PrintDocument())
 				{
 				using (PrintPreviewDialog printPreview = new PrintPreviewDialog())
 				{
-					document2.DefaultPageSettings.Landscape = true;
+					document.DefaultPageSettings.Landscape = true;
 					// Landscape page with 80-unit side margins and 50-unit top and bottom margins.
 					// The page-break test in pd_PrintPage is measured against these margins.
-					document2.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(80, 80, 50, 50);
-					document2.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pd_PrintPage);
+					document.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(80, 80, 50, 50);
+					document.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pd_PrintPage);
 					printPreview.FindForm().MinimizeBox = true;
 					printPreview.WindowState = FormWindowState.Maximized;
-					printPreview.Document = document2;
+					printPreview.Document = document;
 					printPreview.ShowIcon = false;
 					printPreview.ShowDialog(this);
 					}
@@ -1740,11 +1740,11 @@ namespace ProfileEditor.UserControls
 		private bool SetCurrentDeviceType() 
 		{
 			this._CurrentDriverRow = null;
-			clsGroupType groupTypeDerivedEventArgs = this.ComboBoxGroupType.SelectedItem as clsGroupType;
-			if (groupTypeDerivedEventArgs != null)
+			clsGroupType selectedDeviceType = this.ComboBoxGroupType.SelectedItem as clsGroupType;
+			if (selectedDeviceType != null)
 			{
 				ProfileEditor.Data.DeviceTypes.DeviceTypeRow[] eDeviceTypeRow =
-					(ProfileEditor.Data.DeviceTypes.DeviceTypeRow[])ProfileEditor.Business.GlobalVariables.dsDeviceTypes.DeviceType.Select(ProfileEditor.Business.GlobalVariables.dsDeviceTypes.DeviceType.DeviceTypeDisplayNameColumn.ColumnName + " = '" + groupTypeDerivedEventArgs.DisplayName.Replace("'", "''") + "'");
+					(ProfileEditor.Data.DeviceTypes.DeviceTypeRow[])ProfileEditor.Business.GlobalVariables.dsDeviceTypes.DeviceType.Select(ProfileEditor.Business.GlobalVariables.dsDeviceTypes.DeviceType.DeviceTypeDisplayNameColumn.ColumnName + " = '" + selectedDeviceType.DisplayName.Replace("'", "''") + "'");
 				// Only an exact single match on the display name picks a device type. The first
 				// driver row of that device type becomes the current driver.
 				if (eDeviceTypeRow.Length == 1)
@@ -2010,7 +2010,7 @@ namespace ProfileEditor.UserControls
 								// The flag stays true only when no row left in this grid is still
 								// listed as invalid. Only then is the group node set back to
 								// black.
-								bool bFoundAnotherTagInGroup = true;
+								bool bNoOtherInvalidTag = true;
 								foreach (DataGridViewRow row in dataGridSender.Rows)
 								{
 									tag = row.Tag.ToString();
@@ -2025,13 +2025,13 @@ namespace ProfileEditor.UserControls
 												this._CurrentDriverRow.Driver_Id,
 												tagValue[1]) != null)
 											{
-												bFoundAnotherTagInGroup = false;
+												bNoOtherInvalidTag = false;
 												break;
 											}
 										}
 									}
 								}
-								if (bFoundAnotherTagInGroup)
+								if (bNoOtherInvalidTag)
 								{
 									TreeNode[] foundNodes =
 										GlobalVariables.treeViewTags.Nodes.Find(treeNodeText, false);

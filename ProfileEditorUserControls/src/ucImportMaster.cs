@@ -267,9 +267,9 @@ namespace ProfileEditor.UserControls
             importNew.ItemUnmatched += ItemUnlinked;
         }
 
-        private void UnSubscribeNewEvents(ucImportCreated importMerge)
+        private void UnSubscribeNewEvents(ucImportCreated importNew)
         {
-            importMerge.ItemUnmatched -= ItemUnlinked;
+            importNew.ItemUnmatched -= ItemUnlinked;
         }
 
         private void UnsubscribeMatchEvents(ucImportMatch importMatch)
@@ -400,11 +400,11 @@ namespace ProfileEditor.UserControls
 
         private bool LetUserEditDeviceProfile(TreeNode treeNode)
         {
-            using (var deviceTypeDialog = new frmAddEditDeviceProfileSimple(Worker.GetRow<DeviceProfileRow>(treeNode)))
+            using (var deviceProfileDialog = new frmAddEditDeviceProfileSimple(Worker.GetRow<DeviceProfileRow>(treeNode)))
             {
-                if (deviceTypeDialog.ShowDialog() == DialogResult.OK)
+                if (deviceProfileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    var row = deviceTypeDialog._CurrentDeviceProfileRow;
+                    var row = deviceProfileDialog._CurrentDeviceProfileRow;
                     Worker.UpdateRow(treeNode, row);
                     return true;
                 }

@@ -158,12 +158,12 @@ namespace ProfileEditor.UserControls.Import
             {
                 foreach (var vm in _defaultFilterViewModel.Where(vm => !vm.Name.ToLowerInvariant().Contains(parentFilter)))
                     vm.Visible = false;
-                IEnumerable<HierarchicalStringViewModel> filteredRcb = _defaultFilterViewModel.Where(vm => vm.Name.ToLowerInvariant().Contains(parentFilter));
-                if (filteredRcb.Count() > 0)
+                IEnumerable<HierarchicalStringViewModel> matchingIeds = _defaultFilterViewModel.Where(vm => vm.Name.ToLowerInvariant().Contains(parentFilter));
+                if (matchingIeds.Count() > 0)
                 {
                         // Blocks hidden here are made visible again by SetNodesVisibile, which
                         // resets devices and their blocks when the text changes.
-                        foreach (HierarchicalStringViewModel child in filteredRcb.SelectMany(r => r.VisualChildren.Where(c => !c.Name.ToLowerInvariant().Contains(childFilter))))
+                        foreach (HierarchicalStringViewModel child in matchingIeds.SelectMany(r => r.VisualChildren.Where(c => !c.Name.ToLowerInvariant().Contains(childFilter))))
                         {
                             child.Visible = false;
                         }
