@@ -340,7 +340,7 @@ namespace ProfileEditor.UserControls
                 name = textBoxBaseUnitAbbr.Text.Trim();
                 multiplier = 1;
                 offset = 0;
-                baseUnitId = (short)_rowToEdit.Id;
+                baseUnitId = _rowToEdit.Id;
             }
             else
             {
@@ -371,7 +371,7 @@ namespace ProfileEditor.UserControls
                     return false;
                 }
 
-                baseUnitId = (short)baseUnitRow.Id;
+                baseUnitId = baseUnitRow.Id;
             }
 
             // Assign the row value
