@@ -261,16 +261,16 @@ namespace ProfileEditor.UserControls
             switch (groupNameType.GroupName)
             {
                 case "Onboard Alarm":
-                    category = "1";
+                    category = ((int)TagType.OnBoardAlarm).ToString();
                     break;
                 case "Controls":
-                    category = "2";
+                    category = ((int)TagType.Control).ToString();
                     break;
                 case "Resets":
-                    category = "3";
+                    category = ((int)TagType.Reset).ToString();
                     break;
                 default:
-                    category = "0";
+                    category = ((int)TagType.RealTime).ToString();
                     break;
             }
 
@@ -593,16 +593,16 @@ namespace ProfileEditor.UserControls
             switch (groupTypeGroup.GroupName)
             {
                 case "Onboard Alarm":
-                    return "1";
+                    return ((int)TagType.OnBoardAlarm).ToString();
 
                 case "Controls":
-                    return "2";
+                    return ((int)TagType.Control).ToString();
 
                 case "Resets":
-                    return "3";
+                    return ((int)TagType.Reset).ToString();
 
                 default:
-                    return "0";
+                    return ((int)TagType.RealTime).ToString();
             }
         }
 

@@ -439,7 +439,7 @@ namespace ProfileEditor.UserControls
                 tags.Merge(GlobalVariables.dsTags);
                 tags.Merge(GlobalVariables.dsCustomTags);
 
-                foreach (Tags.TagRow tag in tags.Tag.Where(x => x.Type == "0" && x.IgnoreConv == false))
+                foreach (Tags.TagRow tag in tags.Tag.Where(x => x.Type == ((int)TagType.RealTime).ToString() && x.IgnoreConv == false))
                 {
                     UnitExceptionRow[] ueArray = unitExceptions.Where(x => x.TagId == tag.TagID).ToArray();
                     if (ueArray.Length > 0)

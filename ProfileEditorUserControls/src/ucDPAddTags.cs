@@ -145,7 +145,7 @@ namespace ProfileEditor.UserControls
             // The override tag's Type, not the original tag's, decides which table a selection
             // goes to. Control and reset tags are rebuilt from scratch, while onboard and realtime
             // rows are updated in place.
-            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == "2");
+            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == ((int)TagType.Control).ToString());
 
             // A missing container row is created first, so the [0] index below always has a row.
             if (dtRow.GetControlTagsRows().Length == 0)
@@ -185,7 +185,7 @@ namespace ProfileEditor.UserControls
 
         private static void AddOnboardTagsToDeviceType(ProfileEditor.Data.DeviceProfiles ds, ProfileEditor.Data.DeviceProfiles.DeviceTypeRow dtRow, IEnumerable<DeviceProfileTag> lstDeviceTypeTags, bool isComposite)
         {
-            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == "1");
+            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == ((int)TagType.OnBoardAlarm).ToString());
 
             if (dtRow.GetOnBoardAlarmTagsRows().Length == 0)
             {
@@ -232,7 +232,7 @@ namespace ProfileEditor.UserControls
             }
             ProfileEditor.Data.DeviceProfiles.RealTimeTagsRow rtRow = dtRow.GetRealTimeTagsRows()[0];
 
-            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == "0");
+            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == ((int)TagType.RealTime).ToString());
             List<string> lstTagIDs = lstTags.ToList().ConvertAll(x => x.TagRow.TagID);
             // The trend and PC-based alarm child rows of a dropped realtime tag are deleted before
             // the tag row itself.
@@ -277,7 +277,7 @@ namespace ProfileEditor.UserControls
 
         private static void AddResetTagsToDeviceType(ProfileEditor.Data.DeviceProfiles ds, ProfileEditor.Data.DeviceProfiles.DeviceTypeRow dtRow, IEnumerable<DeviceProfileTag> lstDeviceTypeTags, bool isComposite)
         {
-            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == "3");
+            IEnumerable<DeviceProfileTag> lstTags = lstDeviceTypeTags.Where(x => x.TagOverrideRow.Type == ((int)TagType.Reset).ToString());
 
             if (dtRow.GetResetTagsRows().Length == 0)
             {
@@ -359,7 +359,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.RealTimeTagRow rtRow in rtsRow.GetRealTimeTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList, "0")) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList, ((int)TagType.RealTime).ToString())) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -372,7 +372,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.ControlTagRow ctRow in ctsRow.GetControlTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, ctRow.TagID, ctRow.Type, ctRow.TagIDOverride, ctRow.IsDeviceTypeTag, setSelectedList, "2")) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, ctRow.TagID, ctRow.Type, ctRow.TagIDOverride, ctRow.IsDeviceTypeTag, setSelectedList, ((int)TagType.Control).ToString())) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -385,7 +385,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.OnBoardAlarmTagRow obRow in obsRow.GetOnBoardAlarmTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, obRow.TagID, obRow.Type, obRow.TagIDOverride, obRow.IsDeviceTypeTag, setSelectedList, "1")) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, obRow.TagID, obRow.Type, obRow.TagIDOverride, obRow.IsDeviceTypeTag, setSelectedList, ((int)TagType.OnBoardAlarm).ToString())) { retVal = false; }
                     setSelectedList = false;
                 }
             }
@@ -398,7 +398,7 @@ namespace ProfileEditor.UserControls
             {
                 foreach (ProfileEditor.Data.DeviceProfiles.ResetTagRow rtRow in rtsRow.GetResetTagRows())
                 {
-                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList, "3")) { retVal = false; }
+                    if (!AddTagToList(dpDeviceType, rtRow.TagID, rtRow.Type, rtRow.TagIDOverride, rtRow.IsDeviceTypeTag, setSelectedList, ((int)TagType.Reset).ToString())) { retVal = false; }
                     setSelectedList = false;
                 }
             }
