@@ -63,13 +63,6 @@ namespace ProfileEditor.UserControls
             _addressParser = new clsAddressParser(pDriverRow);
 
             _nullBitMask = _UserControlsResources.GetString("ucaddresseditor.nullbitmask");
-            // Starts with " AND " because it is appended to a Data_Type_ID clause; it drops
-            // control and block-write logic codes from the list.
-            if (GlobalVariables.dsLogicCodes != null)
-            {
-                _logicCodesRowFilterAND = " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 0" +
-                    " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 0";
-            }
 
             cmbDataType.Enabled = false;
             cbBitmask.Enabled = false;
@@ -80,6 +73,10 @@ namespace ProfileEditor.UserControls
             // Defaults need the logic code data set; without it _bReady stays false.
             if (GlobalVariables.dsLogicCodes != null)
             {
+                // Starts with " AND " because it is appended to a Data_Type_ID clause; it drops
+                // control and block-write logic codes from the list.
+                _logicCodesRowFilterAND = " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 0" +
+                    " AND " + GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 0";
                 _bReady = true;
                 LoadDefaults();
             }

@@ -62,21 +62,17 @@ namespace ProfileEditor.UserControls
             _nullBitMask =
                 ucAddressEditor._UserControlsResources.GetString("ucaddresseditor.nullbitmask");
 
-            // Only logic codes marked as control or block write are offered.
-            if (GlobalVariables.dsLogicCodes != null)
-            {
-                _logicCodesRowFilterAND =
-                    " AND (" +
-                    GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 1 OR " +
-                    GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 1)";
-            }
-
             cmbDataType.Enabled = false;
             cbBitmask.Enabled = false;
             cbCons.Enabled = false;
 
             if (GlobalVariables.dsLogicCodes != null)
             {
+                // Only logic codes marked as control or block write are offered.
+                _logicCodesRowFilterAND =
+                    " AND (" +
+                    GlobalVariables.dsLogicCodes.Logic_Code.Is_ControlColumn.ColumnName + " = 1 OR " +
+                    GlobalVariables.dsLogicCodes.Logic_Code.Is_Block_WriteColumn.ColumnName + " = 1)";
                 this._bReady = true;
 
                 LoadDefaults();
