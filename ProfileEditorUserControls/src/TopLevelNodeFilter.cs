@@ -48,17 +48,5 @@ namespace ProfileEditor.UserControls
             _isUpdated = true;
             RaisePropertyChanged("IsUpdated");
         }
-
-        public override bool CheckFilter(TreeLeaf<IImportItem> node)
-        {
-            if (node == null)
-            {
-                return false;
-            }
-
-            // Matching is by path in the result tree's lookup, so only nodes found by the last
-            // UpdateFilter pass.
-            return _filterResultTree != null && _filterResultTree.NodeLookup.ContainsKey(node.Path);
-        }
     }
 }
