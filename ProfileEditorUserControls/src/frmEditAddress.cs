@@ -105,9 +105,7 @@ namespace ProfileEditor.UserControls
             AddressUpdateStatus status = _AddressEditor.UpdateAddress(column);
             switch (status)
             {
-                // ucAddressEditor returns Failed when the column was taken over, the generic
-                // editor Updated.
-                case AddressUpdateStatus.Failed:
+                // The address editors return Updated when the column was taken over.
                 case AddressUpdateStatus.Updated:
                     return AddressUpdateStatus.Free_Form_Successful;
                 // The generic editor: the address is empty, whichever column was edited.

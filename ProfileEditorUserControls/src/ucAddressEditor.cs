@@ -242,7 +242,7 @@ namespace ProfileEditor.UserControls
         /// </summary>
         public virtual AddressUpdateStatus UpdateAddress(int updatedColumn)
         {
-            AddressUpdateStatus auStatus = AddressUpdateStatus.Failed;
+            AddressUpdateStatus auStatus = AddressUpdateStatus.Updated;
             if (!IsReady) { return AddressUpdateStatus.FailedReset; }
             if (_GridRow.DataGridView.Columns.Contains("ADDRESS"))
             {
