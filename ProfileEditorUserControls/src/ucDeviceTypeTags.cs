@@ -1729,11 +1729,13 @@ namespace ProfileEditor.UserControls
 						"Unable to save device type: " + deviceTypeRow.DeviceTypeName,
 						System.Diagnostics.EventLogEntryType.Error));
 				}
-
-				// Changes are accepted and the flag is cleared after the save call, whatever it
-				// returned.
-				GlobalVariables.dsDeviceTypes.AcceptChanges();
-				this._bDeviceTypeChanged = false;
+				else
+				{
+					// Only a saved file accepts the changes and clears the flag; after a failed
+					// save they stay pending, so the next save or exit asks again.
+					GlobalVariables.dsDeviceTypes.AcceptChanges();
+					this._bDeviceTypeChanged = false;
+				}
 			}
 		}
 

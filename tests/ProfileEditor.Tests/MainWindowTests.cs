@@ -80,10 +80,17 @@ namespace ProfileEditor.Tests
             GridRow(page, "Current B").Cells["ADDRESS"].Value = " Reg 1002 ";
             // Leaving the group writes the grid back before the next group is shown.
             SelectGroup("Energy");
+            // A save that cannot write the file leaves the change pending, so it is asked for again.
+            string strFile = Path.Combine(GlobalVariables.strDeviceTypesLocation, "Meter I.xml");
+            File.Delete(strFile);
+            Directory.CreateDirectory(strFile);
+            Assert.Single(Answer(() => ClickMenu("menuItemFile", "menuItemSave"), DialogResult.OK));
+            Assert.True(page.FunctionalityChanged);
+            Directory.Delete(strFile);
             ClickMenu("menuItemFile", "menuItemSave");
 
             DeviceTypes dsFile = new DeviceTypes();
-            dsFile.ReadXml(Path.Combine(GlobalVariables.strDeviceTypesLocation, "Meter I.xml"));
+            dsFile.ReadXml(strFile);
             Assert.Equal("Reg 1002", dsFile.RealTimeTag.Single(x => x.TagID == "2").Address);
         }
 
